@@ -4685,5 +4685,32 @@ namespace NorneTec
       // Without this call the finalizer would run a second time when the object is collected.
       GC.SuppressFinalize((object) this);
     }
+
+    /// <summary>
+    /// Ends every connection still listed by unadvising its cookie, then releases the connection
+    /// point and returns both fields to null: the starting state that the remove_ methods return
+    /// to after the last handler, so a later add_ runs Init again. With nothing subscribed there
+    /// is no connection point and nothing to end.
+    /// </summary>
+    public void Finalize()
+    {
+      lock (this)
+      {
+        if (m_ConnectionPoint == null)
+          return;
+        int count = m_aEventSinkHelpers.Count;
+        for (int index = 0; index < count; ++index)
+          m_ConnectionPoint.Unadvise(((_DSpreadEvents_SinkHelper) m_aEventSinkHelpers[index]).m_dwCookie);
+        Marshal.ReleaseComObject((object) m_ConnectionPoint);
+        m_ConnectionPoint = (IConnectionPoint) null;
+        m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+      }
+    }
+
+    // The control's container, kept from construction; the connection point that Init finds in
+    // it; and the helpers of every event kind, advised on that connection point.
+    private IConnectionPointContainer m_ConnectionPointContainer;
+    private IConnectionPoint m_ConnectionPoint;
+    private System.Collections.ArrayList m_aEventSinkHelpers;
   }
 }

@@ -93,6 +93,22 @@ namespace NorneTec
     }
 
     /// <summary>
+    /// The control's data object as an OLE drag event hands it to a handler. It adds nothing to
+    /// IfpDataObject, so a handler calls GetFormat, GetData, SetData and Clear on it directly.
+    /// </summary>
+    public interface fpDataObject : IfpDataObject
+    {
+    }
+
+    /// <summary>
+    /// The appearance object that the CT* events pass for a custom cell type. No member of it is
+    /// called here, so it declares none.
+    /// </summary>
+    public interface CTAppearance
+    {
+    }
+
+    /// <summary>
     /// These values are passed to the component as integers. Gaps such as 8 to 10 and 31 are part
     /// of the numbering, so never renumber the members to fill them.
     /// </summary>

@@ -1206,5 +1206,35 @@ namespace NorneTec
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises the cookie of every sink still listed, then releases the connection point and
+        /// nulls both fields, as the remove_ methods do after the last sink, so a later add_ runs
+        /// Init again. With nothing subscribed the connection point is null and nothing is done.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+
+                int count = m_aEventSinkHelpers.Count;
+                for (int i = 0; i < count; i++)
+                {
+                    _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        // The preview control's container from the constructor, the connection point Init finds
+        // in it, and the list of advised sinks of every event type.
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
     }
 }
