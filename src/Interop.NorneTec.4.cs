@@ -16,7 +16,7 @@ using System.Security;
 
 namespace NorneTec
 {
-  internal sealed partial class _DSpreadEvents_EventProvider : IDisposable
+  internal sealed partial class _DSpreadEvents_EventProvider : _DSpreadEvents_Event, IDisposable
   {
     /// <summary>
     /// Looks up the connection point for the event interface whose 16-byte interface ID is built
@@ -4712,5 +4712,553 @@ namespace NorneTec
     private IConnectionPointContainer m_ConnectionPointContainer;
     private IConnectionPoint m_ConnectionPoint;
     private System.Collections.ArrayList m_aEventSinkHelpers;
+
+    // Each event of _DSpreadEvents_Event is implemented explicitly, and its add and remove hand the
+    // handler to the add_ and remove_ method of the same name above.
+    event _DSpreadEvents_AdvanceEventHandler _DSpreadEvents_Event.Advance
+    {
+      add => add_Advance(value);
+      remove => remove_Advance(value);
+    }
+
+    event _DSpreadEvents_BlockSelectedEventHandler _DSpreadEvents_Event.BlockSelected
+    {
+      add => add_BlockSelected(value);
+      remove => remove_BlockSelected(value);
+    }
+
+    event _DSpreadEvents_ButtonClickedEventHandler _DSpreadEvents_Event.ButtonClicked
+    {
+      add => add_ButtonClicked(value);
+      remove => remove_ButtonClicked(value);
+    }
+
+    event _DSpreadEvents_ChangeEventHandler _DSpreadEvents_Event.Change
+    {
+      add => add_Change(value);
+      remove => remove_Change(value);
+    }
+
+    event _DSpreadEvents_ClickEventHandler _DSpreadEvents_Event.Click
+    {
+      add => add_Click(value);
+      remove => remove_Click(value);
+    }
+
+    event _DSpreadEvents_ColWidthChangeEventHandler _DSpreadEvents_Event.ColWidthChange
+    {
+      add => add_ColWidthChange(value);
+      remove => remove_ColWidthChange(value);
+    }
+
+    event _DSpreadEvents_CustomFunctionEventHandler _DSpreadEvents_Event.CustomFunction
+    {
+      add => add_CustomFunction(value);
+      remove => remove_CustomFunction(value);
+    }
+
+    event _DSpreadEvents_DataColConfigEventHandler _DSpreadEvents_Event.DataColConfig
+    {
+      add => add_DataColConfig(value);
+      remove => remove_DataColConfig(value);
+    }
+
+    event _DSpreadEvents_DataFillEventHandler _DSpreadEvents_Event.DataFill
+    {
+      add => add_DataFill(value);
+      remove => remove_DataFill(value);
+    }
+
+    event _DSpreadEvents_DblClickEventHandler _DSpreadEvents_Event.DblClick
+    {
+      add => add_DblClick(value);
+      remove => remove_DblClick(value);
+    }
+
+    event _DSpreadEvents_DragDropBlockEventHandler _DSpreadEvents_Event.DragDropBlock
+    {
+      add => add_DragDropBlock(value);
+      remove => remove_DragDropBlock(value);
+    }
+
+    event _DSpreadEvents_DrawItemEventHandler _DSpreadEvents_Event.DrawItem
+    {
+      add => add_DrawItem(value);
+      remove => remove_DrawItem(value);
+    }
+
+    event _DSpreadEvents_EditErrorEventHandler _DSpreadEvents_Event.EditError
+    {
+      add => add_EditError(value);
+      remove => remove_EditError(value);
+    }
+
+    event _DSpreadEvents_EditModeEventHandler _DSpreadEvents_Event.EditMode
+    {
+      add => add_EditMode(value);
+      remove => remove_EditMode(value);
+    }
+
+    event _DSpreadEvents_EnterRowEventHandler _DSpreadEvents_Event.EnterRow
+    {
+      add => add_EnterRow(value);
+      remove => remove_EnterRow(value);
+    }
+
+    event _DSpreadEvents_LeaveCellEventHandler _DSpreadEvents_Event.LeaveCell
+    {
+      add => add_LeaveCell(value);
+      remove => remove_LeaveCell(value);
+    }
+
+    event _DSpreadEvents_LeaveRowEventHandler _DSpreadEvents_Event.LeaveRow
+    {
+      add => add_LeaveRow(value);
+      remove => remove_LeaveRow(value);
+    }
+
+    event _DSpreadEvents_PrintAbortEventHandler _DSpreadEvents_Event.PrintAbort
+    {
+      add => add_PrintAbort(value);
+      remove => remove_PrintAbort(value);
+    }
+
+    event _DSpreadEvents_QueryAdvanceEventHandler _DSpreadEvents_Event.QueryAdvance
+    {
+      add => add_QueryAdvance(value);
+      remove => remove_QueryAdvance(value);
+    }
+
+    event _DSpreadEvents_QueryDataEventHandler _DSpreadEvents_Event.QueryData
+    {
+      add => add_QueryData(value);
+      remove => remove_QueryData(value);
+    }
+
+    event _DSpreadEvents_RightClickEventHandler _DSpreadEvents_Event.RightClick
+    {
+      add => add_RightClick(value);
+      remove => remove_RightClick(value);
+    }
+
+    event _DSpreadEvents_RowHeightChangeEventHandler _DSpreadEvents_Event.RowHeightChange
+    {
+      add => add_RowHeightChange(value);
+      remove => remove_RowHeightChange(value);
+    }
+
+    event _DSpreadEvents_SelChangeEventHandler _DSpreadEvents_Event.SelChange
+    {
+      add => add_SelChange(value);
+      remove => remove_SelChange(value);
+    }
+
+    event _DSpreadEvents_TopLeftChangeEventHandler _DSpreadEvents_Event.TopLeftChange
+    {
+      add => add_TopLeftChange(value);
+      remove => remove_TopLeftChange(value);
+    }
+
+    event _DSpreadEvents_UserFormulaEnteredEventHandler _DSpreadEvents_Event.UserFormulaEntered
+    {
+      add => add_UserFormulaEntered(value);
+      remove => remove_UserFormulaEntered(value);
+    }
+
+    event _DSpreadEvents_VirtualClearDataEventHandler _DSpreadEvents_Event.VirtualClearData
+    {
+      add => add_VirtualClearData(value);
+      remove => remove_VirtualClearData(value);
+    }
+
+    event _DSpreadEvents_PrintMsgBoxEventHandler _DSpreadEvents_Event.PrintMsgBox
+    {
+      add => add_PrintMsgBox(value);
+      remove => remove_PrintMsgBox(value);
+    }
+
+    event _DSpreadEvents_ComboCloseUpEventHandler _DSpreadEvents_Event.ComboCloseUp
+    {
+      add => add_ComboCloseUp(value);
+      remove => remove_ComboCloseUp(value);
+    }
+
+    event _DSpreadEvents_ComboDropDownEventHandler _DSpreadEvents_Event.ComboDropDown
+    {
+      add => add_ComboDropDown(value);
+      remove => remove_ComboDropDown(value);
+    }
+
+    event _DSpreadEvents_ComboSelChangeEventHandler _DSpreadEvents_Event.ComboSelChange
+    {
+      add => add_ComboSelChange(value);
+      remove => remove_ComboSelChange(value);
+    }
+
+    event _DSpreadEvents_TextTipFetchEventHandler _DSpreadEvents_Event.TextTipFetch
+    {
+      add => add_TextTipFetch(value);
+      remove => remove_TextTipFetch(value);
+    }
+
+    event _DSpreadEvents_EditChangeEventHandler _DSpreadEvents_Event.EditChange
+    {
+      add => add_EditChange(value);
+      remove => remove_EditChange(value);
+    }
+
+    event _DSpreadEvents_OLECompleteDragEventHandler _DSpreadEvents_Event.OLECompleteDrag
+    {
+      add => add_OLECompleteDrag(value);
+      remove => remove_OLECompleteDrag(value);
+    }
+
+    event _DSpreadEvents_OLEDragDropEventHandler _DSpreadEvents_Event.OLEDragDrop
+    {
+      add => add_OLEDragDrop(value);
+      remove => remove_OLEDragDrop(value);
+    }
+
+    event _DSpreadEvents_OLEDragOverEventHandler _DSpreadEvents_Event.OLEDragOver
+    {
+      add => add_OLEDragOver(value);
+      remove => remove_OLEDragOver(value);
+    }
+
+    event _DSpreadEvents_OLEGiveFeedbackEventHandler _DSpreadEvents_Event.OLEGiveFeedback
+    {
+      add => add_OLEGiveFeedback(value);
+      remove => remove_OLEGiveFeedback(value);
+    }
+
+    event _DSpreadEvents_OLESetDataEventHandler _DSpreadEvents_Event.OLESetData
+    {
+      add => add_OLESetData(value);
+      remove => remove_OLESetData(value);
+    }
+
+    event _DSpreadEvents_OLEStartDragEventHandler _DSpreadEvents_Event.OLEStartDrag
+    {
+      add => add_OLEStartDrag(value);
+      remove => remove_OLEStartDrag(value);
+    }
+
+    event _DSpreadEvents_BeforeUserSortEventHandler _DSpreadEvents_Event.BeforeUserSort
+    {
+      add => add_BeforeUserSort(value);
+      remove => remove_BeforeUserSort(value);
+    }
+
+    event _DSpreadEvents_AfterUserSortEventHandler _DSpreadEvents_Event.AfterUserSort
+    {
+      add => add_AfterUserSort(value);
+      remove => remove_AfterUserSort(value);
+    }
+
+    event _DSpreadEvents_KeyDownEventHandler _DSpreadEvents_Event.KeyDown
+    {
+      add => add_KeyDown(value);
+      remove => remove_KeyDown(value);
+    }
+
+    event _DSpreadEvents_KeyPressEventHandler _DSpreadEvents_Event.KeyPress
+    {
+      add => add_KeyPress(value);
+      remove => remove_KeyPress(value);
+    }
+
+    event _DSpreadEvents_KeyUpEventHandler _DSpreadEvents_Event.KeyUp
+    {
+      add => add_KeyUp(value);
+      remove => remove_KeyUp(value);
+    }
+
+    event _DSpreadEvents_MouseDownEventHandler _DSpreadEvents_Event.MouseDown
+    {
+      add => add_MouseDown(value);
+      remove => remove_MouseDown(value);
+    }
+
+    event _DSpreadEvents_MouseMoveEventHandler _DSpreadEvents_Event.MouseMove
+    {
+      add => add_MouseMove(value);
+      remove => remove_MouseMove(value);
+    }
+
+    event _DSpreadEvents_MouseUpEventHandler _DSpreadEvents_Event.MouseUp
+    {
+      add => add_MouseUp(value);
+      remove => remove_MouseUp(value);
+    }
+
+    event _DSpreadEvents_ScriptCustomFunctionEventHandler _DSpreadEvents_Event.ScriptCustomFunction
+    {
+      add => add_ScriptCustomFunction(value);
+      remove => remove_ScriptCustomFunction(value);
+    }
+
+    event _DSpreadEvents_ScriptDataFillEventHandler _DSpreadEvents_Event.ScriptDataFill
+    {
+      add => add_ScriptDataFill(value);
+      remove => remove_ScriptDataFill(value);
+    }
+
+    event _DSpreadEvents_ScriptDragDropBlockEventHandler _DSpreadEvents_Event.ScriptDragDropBlock
+    {
+      add => add_ScriptDragDropBlock(value);
+      remove => remove_ScriptDragDropBlock(value);
+    }
+
+    event _DSpreadEvents_ScriptLeaveCellEventHandler _DSpreadEvents_Event.ScriptLeaveCell
+    {
+      add => add_ScriptLeaveCell(value);
+      remove => remove_ScriptLeaveCell(value);
+    }
+
+    event _DSpreadEvents_ScriptLeaveRowEventHandler _DSpreadEvents_Event.ScriptLeaveRow
+    {
+      add => add_ScriptLeaveRow(value);
+      remove => remove_ScriptLeaveRow(value);
+    }
+
+    event _DSpreadEvents_ScriptPrintAbortEventHandler _DSpreadEvents_Event.ScriptPrintAbort
+    {
+      add => add_ScriptPrintAbort(value);
+      remove => remove_ScriptPrintAbort(value);
+    }
+
+    event _DSpreadEvents_ScriptQueryAdvanceEventHandler _DSpreadEvents_Event.ScriptQueryAdvance
+    {
+      add => add_ScriptQueryAdvance(value);
+      remove => remove_ScriptQueryAdvance(value);
+    }
+
+    event _DSpreadEvents_ScriptQueryDataEventHandler _DSpreadEvents_Event.ScriptQueryData
+    {
+      add => add_ScriptQueryData(value);
+      remove => remove_ScriptQueryData(value);
+    }
+
+    event _DSpreadEvents_ScriptPrintMsgBoxEventHandler _DSpreadEvents_Event.ScriptPrintMsgBox
+    {
+      add => add_ScriptPrintMsgBox(value);
+      remove => remove_ScriptPrintMsgBox(value);
+    }
+
+    event _DSpreadEvents_ScriptTextTipFetchEventHandler _DSpreadEvents_Event.ScriptTextTipFetch
+    {
+      add => add_ScriptTextTipFetch(value);
+      remove => remove_ScriptTextTipFetch(value);
+    }
+
+    event _DSpreadEvents_ScriptOLECompleteDragEventHandler _DSpreadEvents_Event.ScriptOLECompleteDrag
+    {
+      add => add_ScriptOLECompleteDrag(value);
+      remove => remove_ScriptOLECompleteDrag(value);
+    }
+
+    event _DSpreadEvents_ScriptOLEDragDropEventHandler _DSpreadEvents_Event.ScriptOLEDragDrop
+    {
+      add => add_ScriptOLEDragDrop(value);
+      remove => remove_ScriptOLEDragDrop(value);
+    }
+
+    event _DSpreadEvents_ScriptOLEDragOverEventHandler _DSpreadEvents_Event.ScriptOLEDragOver
+    {
+      add => add_ScriptOLEDragOver(value);
+      remove => remove_ScriptOLEDragOver(value);
+    }
+
+    event _DSpreadEvents_ScriptOLEGiveFeedbackEventHandler _DSpreadEvents_Event.ScriptOLEGiveFeedback
+    {
+      add => add_ScriptOLEGiveFeedback(value);
+      remove => remove_ScriptOLEGiveFeedback(value);
+    }
+
+    event _DSpreadEvents_ScriptOLEStartDragEventHandler _DSpreadEvents_Event.ScriptOLEStartDrag
+    {
+      add => add_ScriptOLEStartDrag(value);
+      remove => remove_ScriptOLEStartDrag(value);
+    }
+
+    event _DSpreadEvents_ScriptBeforeUserSortEventHandler _DSpreadEvents_Event.ScriptBeforeUserSort
+    {
+      add => add_ScriptBeforeUserSort(value);
+      remove => remove_ScriptBeforeUserSort(value);
+    }
+
+    event _DSpreadEvents_ScriptKeyDownEventHandler _DSpreadEvents_Event.ScriptKeyDown
+    {
+      add => add_ScriptKeyDown(value);
+      remove => remove_ScriptKeyDown(value);
+    }
+
+    event _DSpreadEvents_ScriptKeyPressEventHandler _DSpreadEvents_Event.ScriptKeyPress
+    {
+      add => add_ScriptKeyPress(value);
+      remove => remove_ScriptKeyPress(value);
+    }
+
+    event _DSpreadEvents_ScriptKeyUpEventHandler _DSpreadEvents_Event.ScriptKeyUp
+    {
+      add => add_ScriptKeyUp(value);
+      remove => remove_ScriptKeyUp(value);
+    }
+
+    event _DSpreadEvents_SheetChangingEventHandler _DSpreadEvents_Event.SheetChanging
+    {
+      add => add_SheetChanging(value);
+      remove => remove_SheetChanging(value);
+    }
+
+    event _DSpreadEvents_SheetChangedEventHandler _DSpreadEvents_Event.SheetChanged
+    {
+      add => add_SheetChanged(value);
+      remove => remove_SheetChanged(value);
+    }
+
+    event _DSpreadEvents_TabScrollingEventHandler _DSpreadEvents_Event.TabScrolling
+    {
+      add => add_TabScrolling(value);
+      remove => remove_TabScrolling(value);
+    }
+
+    event _DSpreadEvents_TabScrolledEventHandler _DSpreadEvents_Event.TabScrolled
+    {
+      add => add_TabScrolled(value);
+      remove => remove_TabScrolled(value);
+    }
+
+    event _DSpreadEvents_BeforeEditModeEventHandler _DSpreadEvents_Event.BeforeEditMode
+    {
+      add => add_BeforeEditMode(value);
+      remove => remove_BeforeEditMode(value);
+    }
+
+    event _DSpreadEvents_DataLoadedEventHandler _DSpreadEvents_Event.DataLoaded
+    {
+      add => add_DataLoaded(value);
+      remove => remove_DataLoaded(value);
+    }
+
+    event _DSpreadEvents_BeforeScrollTipEventHandler _DSpreadEvents_Event.BeforeScrollTip
+    {
+      add => add_BeforeScrollTip(value);
+      remove => remove_BeforeScrollTip(value);
+    }
+
+    event _DSpreadEvents_BeforeColMoveEventHandler _DSpreadEvents_Event.BeforeColMove
+    {
+      add => add_BeforeColMove(value);
+      remove => remove_BeforeColMove(value);
+    }
+
+    event _DSpreadEvents_BeforeRowMoveEventHandler _DSpreadEvents_Event.BeforeRowMove
+    {
+      add => add_BeforeRowMove(value);
+      remove => remove_BeforeRowMove(value);
+    }
+
+    event _DSpreadEvents_CircularFormulaEventHandler _DSpreadEvents_Event.CircularFormula
+    {
+      add => add_CircularFormula(value);
+      remove => remove_CircularFormula(value);
+    }
+
+    event _DSpreadEvents_CTCancelEditingEventHandler _DSpreadEvents_Event.CTCancelEditing
+    {
+      add => add_CTCancelEditing(value);
+      remove => remove_CTCancelEditing(value);
+    }
+
+    event _DSpreadEvents_CTCreateEditorControlEventHandler _DSpreadEvents_Event.CTCreateEditorControl
+    {
+      add => add_CTCreateEditorControl(value);
+      remove => remove_CTCreateEditorControl(value);
+    }
+
+    event _DSpreadEvents_CTCreateRendererControlEventHandler _DSpreadEvents_Event.CTCreateRendererControl
+    {
+      add => add_CTCreateRendererControl(value);
+      remove => remove_CTCreateRendererControl(value);
+    }
+
+    event _DSpreadEvents_CTGetEditorValueEventHandler _DSpreadEvents_Event.CTGetEditorValue
+    {
+      add => add_CTGetEditorValue(value);
+      remove => remove_CTGetEditorValue(value);
+    }
+
+    event _DSpreadEvents_CTInitializeControlEventHandler _DSpreadEvents_Event.CTInitializeControl
+    {
+      add => add_CTInitializeControl(value);
+      remove => remove_CTInitializeControl(value);
+    }
+
+    event _DSpreadEvents_CTIsReservedKeyEventHandler _DSpreadEvents_Event.CTIsReservedKey
+    {
+      add => add_CTIsReservedKey(value);
+      remove => remove_CTIsReservedKey(value);
+    }
+
+    event _DSpreadEvents_CTIsReservedLocationEventHandler _DSpreadEvents_Event.CTIsReservedLocation
+    {
+      add => add_CTIsReservedLocation(value);
+      remove => remove_CTIsReservedLocation(value);
+    }
+
+    event _DSpreadEvents_CTIsValidEventHandler _DSpreadEvents_Event.CTIsValid
+    {
+      add => add_CTIsValid(value);
+      remove => remove_CTIsValid(value);
+    }
+
+    event _DSpreadEvents_CTGetPreferredSizeEventHandler _DSpreadEvents_Event.CTGetPreferredSize
+    {
+      add => add_CTGetPreferredSize(value);
+      remove => remove_CTGetPreferredSize(value);
+    }
+
+    event _DSpreadEvents_CTGetReservedCursorEventHandler _DSpreadEvents_Event.CTGetReservedCursor
+    {
+      add => add_CTGetReservedCursor(value);
+      remove => remove_CTGetReservedCursor(value);
+    }
+
+    event _DSpreadEvents_CTPaintCellEventHandler _DSpreadEvents_Event.CTPaintCell
+    {
+      add => add_CTPaintCell(value);
+      remove => remove_CTPaintCell(value);
+    }
+
+    event _DSpreadEvents_CTSetValueEventHandler _DSpreadEvents_Event.CTSetValue
+    {
+      add => add_CTSetValue(value);
+      remove => remove_CTSetValue(value);
+    }
+
+    event _DSpreadEvents_CTStartEditingEventHandler _DSpreadEvents_Event.CTStartEditing
+    {
+      add => add_CTStartEditing(value);
+      remove => remove_CTStartEditing(value);
+    }
+
+    event _DSpreadEvents_CTStopEditingEventHandler _DSpreadEvents_Event.CTStopEditing
+    {
+      add => add_CTStopEditing(value);
+      remove => remove_CTStopEditing(value);
+    }
+
+    event _DSpreadEvents_CTStringFormatEventHandler _DSpreadEvents_Event.CTStringFormat
+    {
+      add => add_CTStringFormat(value);
+      remove => remove_CTStringFormat(value);
+    }
+
+    event _DSpreadEvents_CTStringUnformatEventHandler _DSpreadEvents_Event.CTStringUnformat
+    {
+      add => add_CTStringUnformat(value);
+      remove => remove_CTStringUnformat(value);
+    }
   }
 }

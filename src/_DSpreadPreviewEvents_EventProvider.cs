@@ -10,7 +10,7 @@
  */
 namespace NorneTec
 {
-    internal sealed partial class _DSpreadPreviewEvents_EventProvider : System.IDisposable
+    internal sealed partial class _DSpreadPreviewEvents_EventProvider : _DSpreadPreviewEvents_Event, System.IDisposable
     {
         /// <summary>
         /// Subscribes a page-change handler by giving it its own sink and its own advise
@@ -1236,5 +1236,133 @@ namespace NorneTec
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        // Each event of _DSpreadPreviewEvents_Event is implemented explicitly; its add and remove
+        // call the add_ and remove_ method of the same name above.
+        event _DSpreadPreviewEvents_PageChangeEventHandler _DSpreadPreviewEvents_Event.PageChange
+        {
+            add { this.add_PageChange(value); }
+            remove { this.remove_PageChange(value); }
+        }
+
+        event _DSpreadPreviewEvents_ZoomEventHandler _DSpreadPreviewEvents_Event.Zoom
+        {
+            add { this.add_Zoom(value); }
+            remove { this.remove_Zoom(value); }
+        }
+
+        event _DSpreadPreviewEvents_OLECompleteDragEventHandler _DSpreadPreviewEvents_Event.OLECompleteDrag
+        {
+            add { this.add_OLECompleteDrag(value); }
+            remove { this.remove_OLECompleteDrag(value); }
+        }
+
+        event _DSpreadPreviewEvents_OLEDragDropEventHandler _DSpreadPreviewEvents_Event.OLEDragDrop
+        {
+            add { this.add_OLEDragDrop(value); }
+            remove { this.remove_OLEDragDrop(value); }
+        }
+
+        event _DSpreadPreviewEvents_OLEDragOverEventHandler _DSpreadPreviewEvents_Event.OLEDragOver
+        {
+            add { this.add_OLEDragOver(value); }
+            remove { this.remove_OLEDragOver(value); }
+        }
+
+        event _DSpreadPreviewEvents_OLEGiveFeedbackEventHandler _DSpreadPreviewEvents_Event.OLEGiveFeedback
+        {
+            add { this.add_OLEGiveFeedback(value); }
+            remove { this.remove_OLEGiveFeedback(value); }
+        }
+
+        event _DSpreadPreviewEvents_OLESetDataEventHandler _DSpreadPreviewEvents_Event.OLESetData
+        {
+            add { this.add_OLESetData(value); }
+            remove { this.remove_OLESetData(value); }
+        }
+
+        event _DSpreadPreviewEvents_OLEStartDragEventHandler _DSpreadPreviewEvents_Event.OLEStartDrag
+        {
+            add { this.add_OLEStartDrag(value); }
+            remove { this.remove_OLEStartDrag(value); }
+        }
+
+        event _DSpreadPreviewEvents_ScriptOLECompleteDragEventHandler _DSpreadPreviewEvents_Event.ScriptOLECompleteDrag
+        {
+            add { this.add_ScriptOLECompleteDrag(value); }
+            remove { this.remove_ScriptOLECompleteDrag(value); }
+        }
+
+        event _DSpreadPreviewEvents_ScriptOLEDragDropEventHandler _DSpreadPreviewEvents_Event.ScriptOLEDragDrop
+        {
+            add { this.add_ScriptOLEDragDrop(value); }
+            remove { this.remove_ScriptOLEDragDrop(value); }
+        }
+
+        event _DSpreadPreviewEvents_ScriptOLEDragOverEventHandler _DSpreadPreviewEvents_Event.ScriptOLEDragOver
+        {
+            add { this.add_ScriptOLEDragOver(value); }
+            remove { this.remove_ScriptOLEDragOver(value); }
+        }
+
+        event _DSpreadPreviewEvents_ScriptOLEGiveFeedbackEventHandler _DSpreadPreviewEvents_Event.ScriptOLEGiveFeedback
+        {
+            add { this.add_ScriptOLEGiveFeedback(value); }
+            remove { this.remove_ScriptOLEGiveFeedback(value); }
+        }
+
+        event _DSpreadPreviewEvents_ScriptOLEStartDragEventHandler _DSpreadPreviewEvents_Event.ScriptOLEStartDrag
+        {
+            add { this.add_ScriptOLEStartDrag(value); }
+            remove { this.remove_ScriptOLEStartDrag(value); }
+        }
+
+        event _DSpreadPreviewEvents_ClickEventHandler _DSpreadPreviewEvents_Event.Click
+        {
+            add { this.add_Click(value); }
+            remove { this.remove_Click(value); }
+        }
+
+        event _DSpreadPreviewEvents_DblClickEventHandler _DSpreadPreviewEvents_Event.DblClick
+        {
+            add { this.add_DblClick(value); }
+            remove { this.remove_DblClick(value); }
+        }
+
+        event _DSpreadPreviewEvents_KeyDownEventHandler _DSpreadPreviewEvents_Event.KeyDown
+        {
+            add { this.add_KeyDown(value); }
+            remove { this.remove_KeyDown(value); }
+        }
+
+        event _DSpreadPreviewEvents_KeyPressEventHandler _DSpreadPreviewEvents_Event.KeyPress
+        {
+            add { this.add_KeyPress(value); }
+            remove { this.remove_KeyPress(value); }
+        }
+
+        event _DSpreadPreviewEvents_KeyUpEventHandler _DSpreadPreviewEvents_Event.KeyUp
+        {
+            add { this.add_KeyUp(value); }
+            remove { this.remove_KeyUp(value); }
+        }
+
+        event _DSpreadPreviewEvents_MouseDownEventHandler _DSpreadPreviewEvents_Event.MouseDown
+        {
+            add { this.add_MouseDown(value); }
+            remove { this.remove_MouseDown(value); }
+        }
+
+        event _DSpreadPreviewEvents_MouseMoveEventHandler _DSpreadPreviewEvents_Event.MouseMove
+        {
+            add { this.add_MouseMove(value); }
+            remove { this.remove_MouseMove(value); }
+        }
+
+        event _DSpreadPreviewEvents_MouseUpEventHandler _DSpreadPreviewEvents_Event.MouseUp
+        {
+            add { this.add_MouseUp(value); }
+            remove { this.remove_MouseUp(value); }
+        }
     }
 }
