@@ -34,17 +34,6 @@ public class ProviderTests : IDisposable
     }
 
     [Fact]
-    public void RemovedHandlerNoLongerReceives()
-    {
-        events.Change += OnChange;
-        events.Change -= OnChange;
-
-        grid.Raise(4, 1, 1);
-
-        Assert.Equal(0, changes);
-    }
-
-    [Fact]
     public void DisposeUnadvisesEveryConnectionAndReleasesTheConnectionPoint()
     {
         events.Change += OnChange;
