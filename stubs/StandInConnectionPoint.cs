@@ -13,7 +13,7 @@ namespace StandIns
 {
     public sealed class StandInConnectionPoint : IConnectionPoint
     {
-        private const int DISP_E_MEMBERNOTFOUND = unchecked((int)0x80020003);
+        internal const int DISP_E_MEMBERNOTFOUND = unchecked((int)0x80020003);
 
         private readonly IConnectionPointContainer container;
         private readonly Type eventInterface;

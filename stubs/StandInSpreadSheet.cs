@@ -12,7 +12,6 @@ namespace StandIns
 {
     public sealed class StandInSpreadSheet : RealProxy
     {
-        private const int DISP_E_MEMBERNOTFOUND = unchecked((int)0x80020003);
         private const int GetTextDispId = 252;
         private const int SetTextDispId = 269;
 
@@ -39,7 +38,7 @@ namespace StandIns
                         args[2] = value;
                     return new ReturnMessage(held, args, args.Length, call.LogicalCallContext, call);
                 default:
-                    return new ReturnMessage(new COMException(call.MethodName + " is not served by the stand-in", DISP_E_MEMBERNOTFOUND), call);
+                    return new ReturnMessage(new COMException(call.MethodName + " is not served by the stand-in", StandInConnectionPoint.DISP_E_MEMBERNOTFOUND), call);
             }
         }
     }
