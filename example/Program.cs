@@ -34,8 +34,13 @@ internal static class Program
         };
         _DSpreadEvents_OLEDragDropEventHandler dragDrop = (ref fpDataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y) =>
         {
-            short text = (short)ClipFormatConstants.fpCFText;
-            Console.WriteLine($"OLEDragDrop at {x},{y}: text held {data.GetFormat(text)}, dropped \"{data.GetData(text)}\"");
+            short text = (short)ClipFormatConstants.fpCFText, files = (short)ClipFormatConstants.fpCFFiles;
+            Console.WriteLine($"OLEDragDrop at {x},{y}: text held {data.GetFormat(text)}, files held {data.GetFormat(files)}");
+            if (data.GetFormat(text))
+                Console.WriteLine($"  dropped \"{data.GetData(text)}\"");
+            if (data.GetFormat(files))
+                foreach (string name in (IfpDataObjectFiles)data.GetData(files))
+                    Console.WriteLine($"  dropped file {name}");
         };
         _DSpreadEvents_ScriptLeaveCellEventHandler scriptLeaveCell = (int col, int row, int newCol, int newRow, ref object cancel) =>
         {
@@ -65,6 +70,13 @@ internal static class Program
         var drop = new StandInDataObject();
         drop.SetData("dropped text", (short)ClipFormatConstants.fpCFText);
         grid.Raise(35, drop, 1, (short)1, (short)0, 12.5f, 40f);
+        // A drop of files: the data object holds the file list under fpCFFiles.
+        IfpDataObjectFiles dropped = new StandInDataObjectFiles();
+        dropped.Add("totals.csv");
+        dropped.Add("report.xls", 1);
+        var fileDrop = new StandInDataObject();
+        fileDrop.SetData(dropped, (short)ClipFormatConstants.fpCFFiles);
+        grid.Raise(35, fileDrop, 1, (short)1, (short)0, 30f, 60f);
         reply = grid.Raise(104, 1, 1, 1, 2, false);
         Console.WriteLine($"  reached the grid: Cancel = {reply[4]}");
         preview.Raise(1, 3);
