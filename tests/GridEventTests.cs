@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using NorneTec;
 using StandIns;
 using Xunit;
@@ -83,5 +85,26 @@ public class GridEventTests : IDisposable
 
         Assert.Equal("A1:B2", dropped);
         Assert.Equal((int)OLEDropModeEffectConstants.fpOLEDropEffectCopy, reply[1]);
+    }
+
+    [Fact]
+    public void DragDropHandlerReadsTheDroppedFileNames()
+    {
+        short files = (short)ClipFormatConstants.fpCFFiles;
+        var names = new List<string>();
+        events.OLEDragDrop += (ref fpDataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y) =>
+        {
+            if (data.GetFormat(files))
+                names.AddRange(((IfpDataObjectFiles)data.GetData(files)).Cast<string>());
+        };
+        IfpDataObjectFiles dropped = new StandInDataObjectFiles();
+        dropped.Add("a.txt");
+        dropped.Add("b.txt");
+        var drop = new StandInDataObject();
+        drop.SetData(dropped, files);
+
+        grid.Raise(35, drop, 0, (short)1, (short)0, 10f, 20f);
+
+        Assert.Equal(new[] { "a.txt", "b.txt" }, names);
     }
 }
