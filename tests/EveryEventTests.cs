@@ -14,7 +14,7 @@ public class EveryEventTests
 {
     private static int calls;
 
-    public static void Called() => calls++;
+    private static void Called() => calls++;
 
     [Theory]
     [InlineData(typeof(_DSpreadEvents_Event), typeof(_DSpreadEvents))]
@@ -34,7 +34,7 @@ public class EveryEventTests
                     .Select(t => t.IsValueType ? Activator.CreateInstance(t) : null).ToArray();
                 ParameterExpression[] parameters = e.EventHandlerType.GetMethod("Invoke").GetParameters()
                     .Select(p => Expression.Parameter(p.ParameterType)).ToArray();
-                Delegate handler = Expression.Lambda(e.EventHandlerType, Expression.Call(typeof(EveryEventTests).GetMethod(nameof(Called))), parameters).Compile();
+                Delegate handler = Expression.Lambda(e.EventHandlerType, Expression.Call(typeof(EveryEventTests).GetMethod(nameof(Called), BindingFlags.NonPublic | BindingFlags.Static)), parameters).Compile();
                 calls = 0;
 
                 e.AddEventHandler(events, handler);
