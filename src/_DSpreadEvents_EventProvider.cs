@@ -29,34 +29,34 @@ namespace NorneTec
     private void Init()
     {
       // Starts as null and is filled through the out parameter of FindConnectionPoint.
-      IConnectionPoint cp = (IConnectionPoint) null;
+      IConnectionPoint cp = null;
       // The byte array is the interface ID of the source interface whose connection point is
       // wanted; the Guid(byte[]) constructor requires exactly 16 bytes.
       Guid g = new Guid(new byte[16]
       {
-        (byte) 93,
-        (byte) 93,
-        (byte) 145,
-        (byte) 235,
-        (byte) 148,
-        (byte) 189,
-        (byte) 72,
-        (byte) 70,
-        (byte) 144,
-        (byte) 251,
-        (byte) 55,
-        (byte) 233,
-        (byte) 182,
-        (byte) 141,
-        (byte) 99,
-        (byte) 167
+        93,
+        93,
+        145,
+        235,
+        148,
+        189,
+        72,
+        70,
+        144,
+        251,
+        55,
+        233,
+        182,
+        141,
+        99,
+        167
       });
       // Asks the container held since construction for the connection point of that interface; g
       // is passed by ref because the ComTypes signature declares it that way.
       m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
       // Shared by every add_ and remove_ method; a non-null value is what tells later add_ calls
       // that Init need not run again.
-      m_ConnectionPoint = (IConnectionPoint) cp;
+      m_ConnectionPoint = cp;
       // A new list, so helpers from an earlier connection are never mixed with this one; it holds
       // _DSpreadEvents_SinkHelper objects for every event kind together.
       m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -84,7 +84,7 @@ namespace NorneTec
         // Advise registers the helper with the control and returns the cookie that names this one
         // connection; if it throws, the exception leaves the method before the helper is added to
         // the list.
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         // The cookie is kept on the helper because Unadvise in the remove_ methods needs exactly
         // this value to end this connection and no other.
         shelper.m_dwCookie = pdwCookie;
@@ -93,7 +93,7 @@ namespace NorneTec
         shelper.m_CTPaintCellDelegate = handler;
         // Listing the helper keeps it reachable and lets the remove_ methods find its cookie; the
         // list holds helpers for all events, not only this one.
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -137,11 +137,11 @@ namespace NorneTec
               // ReleaseComObject lowers the reference count of the runtime callable wrapper for
               // the connection point, so it is let go now instead of waiting for garbage
               // collection.
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
+              Marshal.ReleaseComObject(m_ConnectionPoint);
               // Resetting both fields to null puts the provider back in its starting state, so the
               // next add_ call of any event runs Init again.
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             // Only the first match is removed; a delegate that was added twice needs a second
@@ -165,10 +165,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTSetValueDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -194,9 +194,9 @@ namespace NorneTec
             // when the matched helper was the sole entry.
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -218,10 +218,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTStartEditingDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -245,9 +245,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -271,10 +271,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTStopEditingDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -298,9 +298,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -321,10 +321,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTStringFormatDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -349,9 +349,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -372,10 +372,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTStringUnformatDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -399,9 +399,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -422,10 +422,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_AdvanceDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -449,11 +449,11 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
               // The list is dropped, not just emptied, so the null test at the start of every
               // remove_ method also signals that no connection point is held.
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -474,10 +474,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_BlockSelectedDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -501,9 +501,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -525,10 +525,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ButtonClickedDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -553,9 +553,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -578,10 +578,10 @@ namespace NorneTec
         int pdwCookie = 0;
         // A failing Advise raises an exception here, and the lock is still released because the
         // lock statement expands to a try/finally around Monitor calls.
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ChangeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -605,9 +605,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -628,10 +628,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ClickDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -656,9 +656,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -679,10 +679,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ColWidthChangeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -706,9 +706,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -729,10 +729,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CustomFunctionDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -756,9 +756,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -779,10 +779,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_DataColConfigDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -806,9 +806,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -829,10 +829,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_DataFillDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -858,9 +858,9 @@ namespace NorneTec
             {
               // The wrapper is not used again after this call, which the null assignment on the
               // next line makes sure of.
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -881,10 +881,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_DblClickDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -908,9 +908,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -931,12 +931,12 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_DragDropBlockDelegate = handler;
         // Appending keeps helpers in subscription order, which is the order the remove_ search
         // walks.
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -960,9 +960,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -983,10 +983,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_DrawItemDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1010,9 +1010,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1033,10 +1033,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_EditErrorDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1060,9 +1060,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1083,10 +1083,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_EditModeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1112,9 +1112,9 @@ namespace NorneTec
             // left that needs the connection point.
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1135,10 +1135,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_EnterRowDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1162,9 +1162,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1185,10 +1185,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_LeaveCellDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1212,9 +1212,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1235,10 +1235,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_LeaveRowDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1263,9 +1263,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1286,10 +1286,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_PrintAbortDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1313,9 +1313,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1336,10 +1336,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_QueryAdvanceDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1363,9 +1363,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1386,10 +1386,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_QueryDataDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1415,9 +1415,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1438,10 +1438,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_RightClickDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1465,9 +1465,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1488,10 +1488,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_RowHeightChangeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1515,9 +1515,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1538,10 +1538,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_SelChangeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1567,9 +1567,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1590,10 +1590,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_TopLeftChangeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1617,9 +1617,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1640,10 +1640,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_UserFormulaEnteredDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1668,9 +1668,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1691,10 +1691,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_VirtualClearDataDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1718,9 +1718,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1741,10 +1741,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_PrintMsgBoxDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1770,9 +1770,9 @@ namespace NorneTec
             {
               // Release runs under the lock, so a concurrent add_ on this provider cannot start
               // using the wrapper while it is being let go.
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1793,10 +1793,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ComboCloseUpDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1820,9 +1820,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1843,10 +1843,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ComboDropDownDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1870,9 +1870,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1893,10 +1893,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ComboSelChangeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1920,9 +1920,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1943,10 +1943,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_TextTipFetchDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -1970,9 +1970,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -1993,10 +1993,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_EditChangeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2020,9 +2020,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2043,10 +2043,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_OLECompleteDragDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2070,9 +2070,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2093,10 +2093,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_OLEDragDropDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2120,9 +2120,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2143,10 +2143,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_OLEDragOverDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2170,9 +2170,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2193,10 +2193,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_OLEGiveFeedbackDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2220,9 +2220,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2243,10 +2243,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_OLESetDataDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2270,9 +2270,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2293,10 +2293,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_OLEStartDragDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2320,9 +2320,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2343,10 +2343,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_BeforeUserSortDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2370,9 +2370,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2392,10 +2392,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_AfterUserSortDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2420,9 +2420,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2443,10 +2443,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_KeyDownDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2470,11 +2470,11 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
+              Marshal.ReleaseComObject(m_ConnectionPoint);
               // Nulling the field is what makes the next add_ call run Init; the released wrapper
               // is never reused.
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2495,10 +2495,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_KeyPressDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2522,9 +2522,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2545,10 +2545,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_KeyUpDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2572,9 +2572,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2594,10 +2594,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_MouseDownDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2621,9 +2621,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2644,10 +2644,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_MouseMoveDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2673,9 +2673,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2696,10 +2696,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_MouseUpDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2723,9 +2723,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2746,10 +2746,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptCustomFunctionDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2773,9 +2773,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2795,10 +2795,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptDataFillDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2822,9 +2822,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2845,10 +2845,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptDragDropBlockDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2871,9 +2871,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2896,10 +2896,10 @@ namespace NorneTec
         int pdwCookie = 0;
         // If the control refuses the sink, Advise throws and neither the cookie nor the delegate
         // is stored.
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptLeaveCellDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2923,9 +2923,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2946,10 +2946,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptLeaveRowDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -2973,9 +2973,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -2995,10 +2995,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptPrintAbortDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3022,9 +3022,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3045,10 +3045,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptQueryAdvanceDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3074,9 +3074,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3097,10 +3097,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptQueryDataDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3124,9 +3124,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3147,10 +3147,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptPrintMsgBoxDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3175,9 +3175,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3198,10 +3198,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptTextTipFetchDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3225,9 +3225,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3248,10 +3248,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptOLECompleteDragDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3275,9 +3275,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3297,10 +3297,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptOLEDragDropDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3324,9 +3324,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3346,10 +3346,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptOLEDragOverDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3373,9 +3373,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3395,10 +3395,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptOLEGiveFeedbackDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3424,9 +3424,9 @@ namespace NorneTec
             // connection point is still held when the cookie is unadvised.
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3447,10 +3447,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptOLEStartDragDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3474,9 +3474,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3496,10 +3496,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptBeforeUserSortDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3523,9 +3523,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3546,10 +3546,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptKeyDownDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3573,9 +3573,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3595,10 +3595,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptKeyPressDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3622,9 +3622,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3644,10 +3644,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_ScriptKeyUpDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3670,9 +3670,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3693,10 +3693,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_SheetChangingDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3720,9 +3720,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3743,10 +3743,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_SheetChangedDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3770,9 +3770,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3792,10 +3792,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_TabScrollingDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3818,9 +3818,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3840,10 +3840,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_TabScrolledDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3867,9 +3867,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3890,10 +3890,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_BeforeEditModeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3917,9 +3917,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3939,10 +3939,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_DataLoadedDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -3966,9 +3966,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -3988,10 +3988,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_BeforeScrollTipDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4017,9 +4017,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4040,10 +4040,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_BeforeColMoveDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4067,9 +4067,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4089,10 +4089,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_BeforeRowMoveDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4115,9 +4115,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4138,10 +4138,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CircularFormulaDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4165,9 +4165,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4187,10 +4187,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTCancelEditingDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4214,9 +4214,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4237,10 +4237,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTCreateEditorControlDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4264,9 +4264,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4286,10 +4286,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTCreateRendererControlDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4314,9 +4314,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4336,10 +4336,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTGetEditorValueDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4363,9 +4363,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4385,10 +4385,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTInitializeControlDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4412,9 +4412,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4434,10 +4434,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTIsReservedKeyDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4461,9 +4461,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4483,10 +4483,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTIsReservedLocationDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4510,9 +4510,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4532,10 +4532,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTIsValidDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4558,9 +4558,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4581,10 +4581,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTGetPreferredSizeDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4608,9 +4608,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4630,10 +4630,10 @@ namespace NorneTec
           Init();
         _DSpreadEvents_SinkHelper shelper = new _DSpreadEvents_SinkHelper();
         int pdwCookie = 0;
-        m_ConnectionPoint.Advise((object) shelper, out pdwCookie);
+        m_ConnectionPoint.Advise(shelper, out pdwCookie);
         shelper.m_dwCookie = pdwCookie;
         shelper.m_CTGetReservedCursorDelegate = handler;
-        m_aEventSinkHelpers.Add((object) shelper);
+        m_aEventSinkHelpers.Add(shelper);
       }
     }
 
@@ -4656,9 +4656,9 @@ namespace NorneTec
             m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
             if (count <= 1)
             {
-              Marshal.ReleaseComObject((object) m_ConnectionPoint);
-              m_ConnectionPoint = (IConnectionPoint) null;
-              m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+              Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
               break;
             }
             break;
@@ -4683,7 +4683,7 @@ namespace NorneTec
     {
       Finalize();
       // Without this call the finalizer would run a second time when the object is collected.
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
 
     /// <summary>
@@ -4701,9 +4701,9 @@ namespace NorneTec
         int count = m_aEventSinkHelpers.Count;
         for (int index = 0; index < count; ++index)
           m_ConnectionPoint.Unadvise(((_DSpreadEvents_SinkHelper) m_aEventSinkHelpers[index]).m_dwCookie);
-        Marshal.ReleaseComObject((object) m_ConnectionPoint);
-        m_ConnectionPoint = (IConnectionPoint) null;
-        m_aEventSinkHelpers = (System.Collections.ArrayList) null;
+        Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+        m_aEventSinkHelpers = null;
       }
     }
 

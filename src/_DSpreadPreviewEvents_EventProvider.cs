@@ -1176,12 +1176,12 @@ namespace NorneTec
             // The interface ID comes from a fixed 16-byte array through the Guid byte-array
             // constructor, which requires exactly 16 bytes. It names the outgoing event interface
             // whose connection point is requested.
-            System.Guid _dSpreadPreviewDispEvents =new System.Guid(new byte[]{(byte)0x52, (byte)0xBF, (byte)0xFF, (byte)0xF2, (byte)0x48, (byte)0xA6, (byte)0x2F, (byte)0x44, (byte)0x83, (byte)0xFB, (byte)0x7B, (byte)0xA6, (byte)0xD2, (byte)0x7F, (byte)0xFF, (byte)0x6F});
+            System.Guid _dSpreadPreviewDispEvents =new System.Guid(new byte[]{0x52, 0xBF, 0xFF, 0xF2, 0x48, 0xA6, 0x2F, 0x44, 0x83, 0xFB, 0x7B, 0xA6, 0xD2, 0x7F, 0xFF, 0x6F});
             // FindConnectionPoint asks the container for that interface's connection point. A
             // failing HRESULT surfaces as an exception before either field is assigned, so both
             // stay null and a later add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref _dSpreadPreviewDispEvents, out icp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)icp;
+            m_ConnectionPoint = icp;
 
             // Creating the list here keeps it null exactly when there is no connection point,
             // which matches the teardown in the remove_ methods.
