@@ -14,228 +14,228 @@ namespace NorneTec
         /// <summary>
         /// Every method follows one pattern. If no handler is stored, the event is dropped and
         /// nothing else happens. For a ref argument, the value the control passed in then goes back
-        /// to it unchanged, so the control keeps its own default. Here o keeps whatever the control
+        /// to it unchanged, so the control keeps its own default: Handled keeps what the control
         /// supplied when no painting handler is set.
         /// </summary>
-        public void CTPaintCell(string a, object b, short c, int d, int e, object f, int g, int h, int i, int j, int k, CTAppearance l, bool m, bool n, ref bool o)
+        public void CTPaintCell(string Name, object RendererControl, short Sheet, int Col, int Row, object Value, int hDC, int CellLeft, int CellTop, int CellRight, int CellBottom, CTAppearance Appearance, bool IsSelected, bool IsLocked, ref bool Handled)
         {
             if (this.m_CTPaintCellDelegate != null)
             {
                 // Arguments are passed on in the same order and with the same ref-ness as the
                 // interface signature. Reordering them, or dropping ref, would break the handler's
                 // signature, or would stop the handler's answer from reaching the control.
-                this.m_CTPaintCellDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, ref o);
+                this.m_CTPaintCellDelegate(Name, RendererControl, Sheet, Col, Row, Value, hDC, CellLeft, CellTop, CellRight, CellBottom, Appearance, IsSelected, IsLocked, ref Handled);
 
             }
         }
         /// <summary>
-        /// The ref flag g is the only channel back to the control. A handler that leaves it alone
+        /// The ref flag Handled is the only reply to the control. A handler that leaves it alone
         /// returns the incoming value.
         /// </summary>
-        public void CTSetValue(string a, object b, short c, int d, int e, object f, ref bool g)
+        public void CTSetValue(string Name, object Ctrl, short Sheet, int Col, int Row, object Value, ref bool Handled)
         {
             if (this.m_CTSetValueDelegate != null)
             {
-                this.m_CTSetValueDelegate(a, b, c, d, e, f, ref g);
+                this.m_CTSetValueDelegate(Name, Ctrl, Sheet, Col, Row, Value, ref Handled);
 
             }
         }
         /// <summary>
-        /// Eight value arguments plus two flags, then a ref flag k. Only k can carry a decision
+        /// Eight values plus two flags, then the ref flag Handled. Only it can carry a decision
         /// back to the control.
         /// </summary>
-        public void CTStartEditing(string a, object b, short c, int d, int e, int f, int g, int h, bool i, bool j, ref bool k)
+        public void CTStartEditing(string Name, object EditorControl, short Sheet, int Col, int Row, int Msg, int wParam, int lParam, bool SelectAll, bool AutoClipboard, ref bool Handled)
         {
             if (this.m_CTStartEditingDelegate != null)
             {
-                this.m_CTStartEditingDelegate(a, b, c, d, e, f, g, h, i, j, ref k);
+                this.m_CTStartEditingDelegate(Name, EditorControl, Sheet, Col, Row, Msg, wParam, lParam, SelectAll, AutoClipboard, ref Handled);
 
             }
         }
-        public void CTStopEditing(string a, object b, short c, int d, int e, ref bool f)
+        public void CTStopEditing(string Name, object EditorControl, short Sheet, int Col, int Row, ref bool Cancel)
         {
             if (this.m_CTStopEditingDelegate != null)
             {
-                this.m_CTStopEditingDelegate(a, b, c, d, e, ref f);
+                this.m_CTStopEditingDelegate(Name, EditorControl, Sheet, Col, Row, ref Cancel);
 
             }
         }
         /// <summary>
-        /// The formatted text travels back through ref e. With no handler, e returns exactly as it
+        /// The formatted text travels back through ref Formatted. With no handler, it returns as it
         /// arrived, which may be null if the control sent null.
         /// </summary>
-        public void CTStringFormat(string a, object b, object c, int d, ref string e)
+        public void CTStringFormat(string Name, object RendererControl, object Value, int Style, ref string Formatted)
         {
             if (this.m_CTStringFormatDelegate != null)
             {
-                this.m_CTStringFormatDelegate(a, b, c, d, ref e);
+                this.m_CTStringFormatDelegate(Name, RendererControl, Value, Style, ref Formatted);
 
             }
         }
         /// <summary>
-        /// The reverse of CTStringFormat. The string c comes in and the result goes out through ref
-        /// e as an object, so a handler may return any type the control accepts.
+        /// The reverse of CTStringFormat. The string Formatted comes in and the result goes out
+        /// through ref Value as an object, so a handler may return any type the control accepts.
         /// </summary>
-        public void CTStringUnformat(string a, object b, string c, int d, ref object e)
+        public void CTStringUnformat(string Name, object RendererControl, string Formatted, int Style, ref object Value)
         {
             if (this.m_CTStringUnformatDelegate != null)
             {
-                this.m_CTStringUnformatDelegate(a, b, c, d, ref e);
+                this.m_CTStringUnformatDelegate(Name, RendererControl, Formatted, Style, ref Value);
 
             }
         }
-        public void Advance(bool a)
+        public void Advance(bool AdvanceNext)
         {
             if (this.m_AdvanceDelegate != null)
             {
-                this.m_AdvanceDelegate(a);
+                this.m_AdvanceDelegate(AdvanceNext);
 
             }
         }
-        public void BlockSelected(int a, int b, int c, int d)
+        public void BlockSelected(int BlockCol, int BlockRow, int BlockCol2, int BlockRow2)
         {
             if (this.m_BlockSelectedDelegate != null)
             {
-                this.m_BlockSelectedDelegate(a, b, c, d);
+                this.m_BlockSelectedDelegate(BlockCol, BlockRow, BlockCol2, BlockRow2);
 
             }
         }
-        public void ButtonClicked(int a, int b, short c)
+        public void ButtonClicked(int Col, int Row, short ButtonDown)
         {
             if (this.m_ButtonClickedDelegate != null)
             {
-                this.m_ButtonClickedDelegate(a, b, c);
+                this.m_ButtonClickedDelegate(Col, Row, ButtonDown);
 
             }
         }
-        public void Change(int a, int b)
+        public void Change(int Col, int Row)
         {
             if (this.m_ChangeDelegate != null)
             {
-                this.m_ChangeDelegate(a, b);
+                this.m_ChangeDelegate(Col, Row);
 
             }
         }
-        public void Click(int a, int b)
+        public void Click(int Col, int Row)
         {
             if (this.m_ClickDelegate != null)
             {
-                this.m_ClickDelegate(a, b);
+                this.m_ClickDelegate(Col, Row);
 
             }
         }
-        public void ColWidthChange(int a, int b)
+        public void ColWidthChange(int Col1, int Col2)
         {
             if (this.m_ColWidthChangeDelegate != null)
             {
-                this.m_ColWidthChangeDelegate(a, b);
+                this.m_ColWidthChangeDelegate(Col1, Col2);
 
             }
         }
         /// <summary>
-        /// The ref e uses the ValueStatusConstants enum. When no handler is set, the status the
+        /// The ref Status is a ValueStatusConstants. When no handler is set, the status the
         /// control passed in is returned untouched.
         /// </summary>
-        public void CustomFunction(string a, short b, int c, int d, ref ValueStatusConstants e)
+        public void CustomFunction(string FunctionName, short ParameterCnt, int Col, int Row, ref ValueStatusConstants Status)
         {
             if (this.m_CustomFunctionDelegate != null)
             {
-                this.m_CustomFunctionDelegate(a, b, c, d, ref e);
+                this.m_CustomFunctionDelegate(FunctionName, ParameterCnt, Col, Row, ref Status);
 
             }
         }
-        public void DataColConfig(int a, string b, short c)
+        public void DataColConfig(int Col, string DataField, short DataType)
         {
             if (this.m_DataColConfigDelegate != null)
             {
-                this.m_DataColConfigDelegate(a, b, c);
+                this.m_DataColConfigDelegate(Col, DataField, DataType);
 
             }
         }
         /// <summary>
-        /// Only e is ref. The four leading values are inputs that a handler cannot change as seen
+        /// Only Cancel is ref. The four leading values are inputs a handler cannot change as seen
         /// by the control.
         /// </summary>
-        public void DataFill(int a, int b, short c, short d, ref short e)
+        public void DataFill(int Col, int Row, short DataType, short fGetData, ref short Cancel)
         {
             if (this.m_DataFillDelegate != null)
             {
-                this.m_DataFillDelegate(a, b, c, d, ref e);
+                this.m_DataFillDelegate(Col, Row, DataType, fGetData, ref Cancel);
 
             }
         }
-        public void DblClick(int a, int b)
+        public void DblClick(int Col, int Row)
         {
             if (this.m_DblClickDelegate != null)
             {
-                this.m_DblClickDelegate(a, b);
+                this.m_DblClickDelegate(Col, Row);
 
             }
         }
         /// <summary>
-        /// The trailing three ref arguments (j, k, l) are the handler's replies. The nine values
+        /// The three ref arguments (Action, DataOnly, Cancel) are the replies. The nine values
         /// before them are read-only inputs.
         /// </summary>
-        public void DragDropBlock(int a, int b, int c, int d, int e, int f, int g, int h, bool i, ref short j, ref bool k, ref bool l)
+        public void DragDropBlock(int Col, int Row, int Col2, int Row2, int NewCol, int NewRow, int NewCol2, int NewRow2, bool Overwrite, ref short Action, ref bool DataOnly, ref bool Cancel)
         {
             if (this.m_DragDropBlockDelegate != null)
             {
-                this.m_DragDropBlockDelegate(a, b, c, d, e, f, g, h, i, ref j, ref k, ref l);
+                this.m_DragDropBlockDelegate(Col, Row, Col2, Row2, NewCol, NewRow, NewCol2, NewRow2, Overwrite, ref Action, ref DataOnly, ref Cancel);
 
             }
         }
-        public void DrawItem(int a, int b, int c, int d, int e, int f, int g, int h)
+        public void DrawItem(int Col, int Row, int hDC, int Left, int Top, int Right, int Bottom, int Style)
         {
             if (this.m_DrawItemDelegate != null)
             {
-                this.m_DrawItemDelegate(a, b, c, d, e, f, g, h);
+                this.m_DrawItemDelegate(Col, Row, hDC, Left, Top, Right, Bottom, Style);
 
             }
         }
-        public void EditError(int a, int b, short c)
+        public void EditError(int Col, int Row, short EditError)
         {
             if (this.m_EditErrorDelegate != null)
             {
-                this.m_EditErrorDelegate(a, b, c);
+                this.m_EditErrorDelegate(Col, Row, EditError);
 
             }
         }
-        public void EditMode(int a, int b, short c, bool d)
+        public void EditMode(int Col, int Row, short Mode, bool ChangeMade)
         {
             if (this.m_EditModeDelegate != null)
             {
-                this.m_EditModeDelegate(a, b, c, d);
+                this.m_EditModeDelegate(Col, Row, Mode, ChangeMade);
 
             }
         }
-        public void EnterRow(int a, int b)
+        public void EnterRow(int Row, int RowIsLast)
         {
             if (this.m_EnterRowDelegate != null)
             {
-                this.m_EnterRowDelegate(a, b);
+                this.m_EnterRowDelegate(Row, RowIsLast);
 
             }
         }
         /// <summary>
-        /// The ref flag e lets a handler answer the control. If no handler is set, the control's
+        /// The ref Cancel lets a handler answer the control. If no handler is set, the control's
         /// original value stands.
         /// </summary>
-        public void LeaveCell(int a, int b, int c, int d, ref bool e)
+        public void LeaveCell(int Col, int Row, int NewCol, int NewRow, ref bool Cancel)
         {
             if (this.m_LeaveCellDelegate != null)
             {
-                this.m_LeaveCellDelegate(a, b, c, d, ref e);
+                this.m_LeaveCellDelegate(Col, Row, NewCol, NewRow, ref Cancel);
 
             }
         }
         /// <summary>
-        /// Six inputs, then the ref flag g as the handler's reply.
+        /// Six inputs, then the ref flag Cancel as the handler's reply.
         /// </summary>
-        public void LeaveRow(int a, bool b, bool c, bool d, int e, int f, ref bool g)
+        public void LeaveRow(int Row, bool RowWasLast, bool RowChanged, bool AllCellsHaveData, int NewRow, int NewRowIsLast, ref bool Cancel)
         {
             if (this.m_LeaveRowDelegate != null)
             {
-                this.m_LeaveRowDelegate(a, b, c, d, e, f, ref g);
+                this.m_LeaveRowDelegate(Row, RowWasLast, RowChanged, AllCellsHaveData, NewRow, NewRowIsLast, ref Cancel);
 
             }
         }
@@ -243,131 +243,131 @@ namespace NorneTec
         /// The single argument is ref, so this event exists only to let a handler change the flag.
         /// Without a handler it is a no-op.
         /// </summary>
-        public void PrintAbort(ref bool a)
+        public void PrintAbort(ref bool Abort)
         {
             if (this.m_PrintAbortDelegate != null)
             {
-                this.m_PrintAbortDelegate(ref a);
+                this.m_PrintAbortDelegate(ref Abort);
 
             }
         }
-        public void QueryAdvance(bool a, ref bool b)
+        public void QueryAdvance(bool AdvanceNext, ref bool Cancel)
         {
             if (this.m_QueryAdvanceDelegate != null)
             {
-                this.m_QueryAdvanceDelegate(a, ref b);
+                this.m_QueryAdvanceDelegate(AdvanceNext, ref Cancel);
 
             }
         }
         /// <summary>
-        /// The int c and the flags e and f are ref, while d sits between them as a plain input. The
+        /// RowsLoaded, AtTop and AtBottom are ref; Direction sits between them as an input. The
         /// ref/non-ref pattern must match the handler type exactly.
         /// </summary>
-        public void QueryData(int a, int b, ref int c, short d, ref bool e, ref bool f)
+        public void QueryData(int Row, int RowsNeeded, ref int RowsLoaded, short Direction, ref bool AtTop, ref bool AtBottom)
         {
             if (this.m_QueryDataDelegate != null)
             {
-                this.m_QueryDataDelegate(a, b, ref c, d, ref e, ref f);
+                this.m_QueryDataDelegate(Row, RowsNeeded, ref RowsLoaded, Direction, ref AtTop, ref AtBottom);
 
             }
         }
-        public void RightClick(short a, int b, int c, int d, int e)
+        public void RightClick(short ClickType, int Col, int Row, int MouseX, int MouseY)
         {
             if (this.m_RightClickDelegate != null)
             {
-                this.m_RightClickDelegate(a, b, c, d, e);
+                this.m_RightClickDelegate(ClickType, Col, Row, MouseX, MouseY);
 
             }
         }
-        public void RowHeightChange(int a, int b)
+        public void RowHeightChange(int Row1, int Row2)
         {
             if (this.m_RowHeightChangeDelegate != null)
             {
-                this.m_RowHeightChangeDelegate(a, b);
+                this.m_RowHeightChangeDelegate(Row1, Row2);
 
             }
         }
-        public void SelChange(int a, int b, int c, int d, int e, int f)
+        public void SelChange(int BlockCol, int BlockRow, int BlockCol2, int BlockRow2, int CurCol, int CurRow)
         {
             if (this.m_SelChangeDelegate != null)
             {
-                this.m_SelChangeDelegate(a, b, c, d, e, f);
+                this.m_SelChangeDelegate(BlockCol, BlockRow, BlockCol2, BlockRow2, CurCol, CurRow);
 
             }
         }
-        public void TopLeftChange(int a, int b, int c, int d)
+        public void TopLeftChange(int OldLeft, int OldTop, int NewLeft, int NewTop)
         {
             if (this.m_TopLeftChangeDelegate != null)
             {
-                this.m_TopLeftChangeDelegate(a, b, c, d);
+                this.m_TopLeftChangeDelegate(OldLeft, OldTop, NewLeft, NewTop);
 
             }
         }
-        public void UserFormulaEntered(int a, int b)
+        public void UserFormulaEntered(int Col, int Row)
         {
             if (this.m_UserFormulaEnteredDelegate != null)
             {
-                this.m_UserFormulaEnteredDelegate(a, b);
+                this.m_UserFormulaEnteredDelegate(Col, Row);
 
             }
         }
-        public void VirtualClearData(int a, int b)
+        public void VirtualClearData(int Row, int RowsBeingCleared)
         {
             if (this.m_VirtualClearDataDelegate != null)
             {
-                this.m_VirtualClearDataDelegate(a, b);
+                this.m_VirtualClearDataDelegate(Row, RowsBeingCleared);
 
             }
         }
-        public void PrintMsgBox(string a, int b, bool c, ref bool d)
+        public void PrintMsgBox(string Text, int PrintID, bool OpenMsgBox, ref bool Processed)
         {
             if (this.m_PrintMsgBoxDelegate != null)
             {
-                this.m_PrintMsgBoxDelegate(a, b, c, ref d);
+                this.m_PrintMsgBoxDelegate(Text, PrintID, OpenMsgBox, ref Processed);
 
             }
         }
-        public void ComboCloseUp(int a, int b, short c)
+        public void ComboCloseUp(int Col, int Row, short SelChange)
         {
             if (this.m_ComboCloseUpDelegate != null)
             {
-                this.m_ComboCloseUpDelegate(a, b, c);
+                this.m_ComboCloseUpDelegate(Col, Row, SelChange);
 
             }
         }
-        public void ComboDropDown(int a, int b)
+        public void ComboDropDown(int Col, int Row)
         {
             if (this.m_ComboDropDownDelegate != null)
             {
-                this.m_ComboDropDownDelegate(a, b);
+                this.m_ComboDropDownDelegate(Col, Row);
 
             }
         }
-        public void ComboSelChange(int a, int b)
+        public void ComboSelChange(int Col, int Row)
         {
             if (this.m_ComboSelChangeDelegate != null)
             {
-                this.m_ComboSelChangeDelegate(a, b);
+                this.m_ComboSelChangeDelegate(Col, Row);
 
             }
         }
         /// <summary>
-        /// Every argument after the first two is ref. The enum c, the int d, the string e and the
-        /// flag f are all values a handler may set for the control.
+        /// Every argument after the first two is ref. MultiLine, TipWidth, TipText and
+        /// ShowTip are all values a handler may set for the control.
         /// </summary>
-        public void TextTipFetch(int a, int b, ref TextTipFetchMultilineConstants c, ref int d, ref string e, ref bool f)
+        public void TextTipFetch(int Col, int Row, ref TextTipFetchMultilineConstants MultiLine, ref int TipWidth, ref string TipText, ref bool ShowTip)
         {
             if (this.m_TextTipFetchDelegate != null)
             {
-                this.m_TextTipFetchDelegate(a, b, ref c, ref d, ref e, ref f);
+                this.m_TextTipFetchDelegate(Col, Row, ref MultiLine, ref TipWidth, ref TipText, ref ShowTip);
 
             }
         }
-        public void EditChange(int a, int b)
+        public void EditChange(int Col, int Row)
         {
             if (this.m_EditChangeDelegate != null)
             {
-                this.m_EditChangeDelegate(a, b);
+                this.m_EditChangeDelegate(Col, Row);
 
             }
         }
@@ -375,91 +375,91 @@ namespace NorneTec
         /// All OLE* methods pass their arguments by ref, including the fpDataObject references. A
         /// handler can therefore replace the object itself, not only change its contents.
         /// </summary>
-        public void OLECompleteDrag(ref int a)
+        public void OLECompleteDrag(ref int Effect)
         {
             if (this.m_OLECompleteDragDelegate != null)
             {
-                this.m_OLECompleteDragDelegate(ref a);
+                this.m_OLECompleteDragDelegate(ref Effect);
 
             }
         }
         /// <summary>
-        /// Six ref arguments. The floats e and f come back to the control as well, even if a
+        /// Six ref arguments. The floats x and y come back to the control as well, even if a
         /// handler only reads them.
         /// </summary>
-        public void OLEDragDrop(ref fpDataObject a, ref int b, ref short c, ref short d, ref float e, ref float f)
+        public void OLEDragDrop(ref fpDataObject Data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y)
         {
             if (this.m_OLEDragDropDelegate != null)
             {
-                this.m_OLEDragDropDelegate(ref a, ref b, ref c, ref d, ref e, ref f);
+                this.m_OLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y);
 
             }
         }
         /// <summary>
-        /// The same ref set as OLEDragDrop plus one more ref short g, so the two handler types are
+        /// The ref set of OLEDragDrop plus one more ref short State, so the two handler types are
         /// not interchangeable.
         /// </summary>
-        public void OLEDragOver(ref fpDataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g)
+        public void OLEDragOver(ref fpDataObject Data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, ref short State)
         {
             if (this.m_OLEDragOverDelegate != null)
             {
-                this.m_OLEDragOverDelegate(ref a, ref b, ref c, ref d, ref e, ref f, ref g);
+                this.m_OLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y, ref State);
 
             }
         }
-        public void OLEGiveFeedback(ref int a, ref bool b)
+        public void OLEGiveFeedback(ref int Effect, ref bool DefaultCursors)
         {
             if (this.m_OLEGiveFeedbackDelegate != null)
             {
-                this.m_OLEGiveFeedbackDelegate(ref a, ref b);
+                this.m_OLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
 
             }
         }
-        public void OLESetData(ref fpDataObject a, ref short b)
+        public void OLESetData(ref fpDataObject Data, ref short DataFormat)
         {
             if (this.m_OLESetDataDelegate != null)
             {
-                this.m_OLESetDataDelegate(ref a, ref b);
+                this.m_OLESetDataDelegate(ref Data, ref DataFormat);
 
             }
         }
-        public void OLEStartDrag(ref fpDataObject a, ref int b)
+        public void OLEStartDrag(ref fpDataObject Data, ref int AllowedEffects)
         {
             if (this.m_OLEStartDragDelegate != null)
             {
-                this.m_OLEStartDragDelegate(ref a, ref b);
+                this.m_OLEStartDragDelegate(ref Data, ref AllowedEffects);
 
             }
         }
         /// <summary>
-        /// State b is input only. The ref enum c is how a handler picks the default action the
+        /// State is input only. The ref DefaultAction is how a handler picks the default action the
         /// control takes next.
         /// </summary>
-        public void BeforeUserSort(int a, BeforeUserSortStateConstants b, ref BeforeUserSortDefaultActionConstants c)
+        public void BeforeUserSort(int Col, BeforeUserSortStateConstants State, ref BeforeUserSortDefaultActionConstants DefaultAction)
         {
             if (this.m_BeforeUserSortDelegate != null)
             {
-                this.m_BeforeUserSortDelegate(a, b, ref c);
+                this.m_BeforeUserSortDelegate(Col, State, ref DefaultAction);
 
             }
         }
-        public void AfterUserSort(int a)
+        public void AfterUserSort(int Col)
         {
             if (this.m_AfterUserSortDelegate != null)
             {
-                this.m_AfterUserSortDelegate(a);
+                this.m_AfterUserSortDelegate(Col);
 
             }
         }
         /// <summary>
-        /// The key value a is ref, so a handler may change it before the control acts on it. The
-        /// short b is input only.
+        /// KeyCode is ref, so a handler may change it before the control acts on it. The
+        /// short Shift is input only.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if (this.m_KeyDownDelegate != null)
             {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, Shift);
 
             }
         }
@@ -467,43 +467,43 @@ namespace NorneTec
         /// Only a key value is passed, by ref, so a handler can change the character the control
         /// receives.
         /// </summary>
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
             if (this.m_KeyPressDelegate != null)
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref KeyAscii);
 
             }
         }
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (this.m_KeyUpDelegate != null)
             {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, Shift);
 
             }
         }
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Shift, int x, int y)
         {
             if (this.m_MouseDownDelegate != null)
             {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
 
             }
         }
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Shift, int x, int y)
         {
             if (this.m_MouseMoveDelegate != null)
             {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
 
             }
         }
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Shift, int x, int y)
         {
             if (this.m_MouseUpDelegate != null)
             {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
 
             }
         }
@@ -512,133 +512,133 @@ namespace NorneTec
         /// rather than a bool, short, string or enum. A handler must box a value of the type the
         /// control expects. With no handler, the object returns exactly as it came in.
         /// </summary>
-        public void ScriptCustomFunction(string a, short b, int c, int d, ref object e)
+        public void ScriptCustomFunction(string FunctionName, short ParameterCnt, int Col, int Row, ref object Status)
         {
             if (this.m_ScriptCustomFunctionDelegate != null)
             {
-                this.m_ScriptCustomFunctionDelegate(a, b, c, d, ref e);
+                this.m_ScriptCustomFunctionDelegate(FunctionName, ParameterCnt, Col, Row, ref Status);
 
             }
         }
-        public void ScriptDataFill(int a, int b, short c, short d, ref object e)
+        public void ScriptDataFill(int Col, int Row, short DataType, short fGetData, ref object Cancel)
         {
             if (this.m_ScriptDataFillDelegate != null)
             {
-                this.m_ScriptDataFillDelegate(a, b, c, d, ref e);
+                this.m_ScriptDataFillDelegate(Col, Row, DataType, fGetData, ref Cancel);
 
             }
         }
         /// <summary>
         /// Matches DragDropBlock, with the three typed reply arguments widened to ref object.
         /// </summary>
-        public void ScriptDragDropBlock(int a, int b, int c, int d, int e, int f, int g, int h, bool i, ref object j, ref object k, ref object l)
+        public void ScriptDragDropBlock(int Col, int Row, int Col2, int Row2, int NewCol, int NewRow, int NewCol2, int NewRow2, bool Overwrite, ref object Action, ref object DataOnly, ref object Cancel)
         {
             if (this.m_ScriptDragDropBlockDelegate != null)
             {
-                this.m_ScriptDragDropBlockDelegate(a, b, c, d, e, f, g, h, i, ref j, ref k, ref l);
+                this.m_ScriptDragDropBlockDelegate(Col, Row, Col2, Row2, NewCol, NewRow, NewCol2, NewRow2, Overwrite, ref Action, ref DataOnly, ref Cancel);
 
             }
         }
-        public void ScriptLeaveCell(int a, int b, int c, int d, ref object e)
+        public void ScriptLeaveCell(int Col, int Row, int NewCol, int NewRow, ref object Cancel)
         {
             if (this.m_ScriptLeaveCellDelegate != null)
             {
-                this.m_ScriptLeaveCellDelegate(a, b, c, d, ref e);
+                this.m_ScriptLeaveCellDelegate(Col, Row, NewCol, NewRow, ref Cancel);
 
             }
         }
-        public void ScriptLeaveRow(int a, bool b, bool c, bool d, int e, int f, ref object g)
+        public void ScriptLeaveRow(int Row, bool RowWasLast, bool RowChanged, bool AllCellsHaveData, int NewRow, int NewRowIsLast, ref object Cancel)
         {
             if (this.m_ScriptLeaveRowDelegate != null)
             {
-                this.m_ScriptLeaveRowDelegate(a, b, c, d, e, f, ref g);
+                this.m_ScriptLeaveRowDelegate(Row, RowWasLast, RowChanged, AllCellsHaveData, NewRow, NewRowIsLast, ref Cancel);
 
             }
         }
-        public void ScriptPrintAbort(ref object a)
+        public void ScriptPrintAbort(ref object Abort)
         {
             if (this.m_ScriptPrintAbortDelegate != null)
             {
-                this.m_ScriptPrintAbortDelegate(ref a);
+                this.m_ScriptPrintAbortDelegate(ref Abort);
 
             }
         }
-        public void ScriptQueryAdvance(bool a, ref object b)
+        public void ScriptQueryAdvance(bool AdvanceNext, ref object Cancel)
         {
             if (this.m_ScriptQueryAdvanceDelegate != null)
             {
-                this.m_ScriptQueryAdvanceDelegate(a, ref b);
+                this.m_ScriptQueryAdvanceDelegate(AdvanceNext, ref Cancel);
 
             }
         }
         /// <summary>
-        /// Matches QueryData argument for argument. Only the ref arguments become object, and d
-        /// stays a short input.
+        /// Matches QueryData argument for argument. Only the ref arguments become object, and
+        /// Direction stays a short input.
         /// </summary>
-        public void ScriptQueryData(int a, int b, ref object c, short d, ref object e, ref object f)
+        public void ScriptQueryData(int Row, int RowsNeeded, ref object RowsLoaded, short Direction, ref object AtTop, ref object AtBottom)
         {
             if (this.m_ScriptQueryDataDelegate != null)
             {
-                this.m_ScriptQueryDataDelegate(a, b, ref c, d, ref e, ref f);
+                this.m_ScriptQueryDataDelegate(Row, RowsNeeded, ref RowsLoaded, Direction, ref AtTop, ref AtBottom);
 
             }
         }
-        public void ScriptPrintMsgBox(string a, int b, bool c, ref object d)
+        public void ScriptPrintMsgBox(string Text, int PrintID, bool OpenMsgBox, ref object Processed)
         {
             if (this.m_ScriptPrintMsgBoxDelegate != null)
             {
-                this.m_ScriptPrintMsgBoxDelegate(a, b, c, ref d);
+                this.m_ScriptPrintMsgBoxDelegate(Text, PrintID, OpenMsgBox, ref Processed);
 
             }
         }
         /// <summary>
         /// Matches TextTipFetch, but every reply, including the text, is an object here.
         /// </summary>
-        public void ScriptTextTipFetch(int a, int b, ref object c, ref object d, ref object e, ref object f)
+        public void ScriptTextTipFetch(int Col, int Row, ref object MultiLine, ref object TipWidth, ref object TipText, ref object ShowTip)
         {
             if (this.m_ScriptTextTipFetchDelegate != null)
             {
-                this.m_ScriptTextTipFetchDelegate(a, b, ref c, ref d, ref e, ref f);
+                this.m_ScriptTextTipFetchDelegate(Col, Row, ref MultiLine, ref TipWidth, ref TipText, ref ShowTip);
 
             }
         }
-        public void ScriptOLECompleteDrag(ref object a)
+        public void ScriptOLECompleteDrag(ref object Effect)
         {
             if (this.m_ScriptOLECompleteDragDelegate != null)
             {
-                this.m_ScriptOLECompleteDragDelegate(ref a);
+                this.m_ScriptOLECompleteDragDelegate(ref Effect);
 
             }
         }
-        public void ScriptOLEDragDrop(ref object a, ref object b, ref object c, ref object d, ref object e, ref object f)
+        public void ScriptOLEDragDrop(ref object Data, ref object Effect, ref object Button, ref object Shift, ref object x, ref object y)
         {
             if (this.m_ScriptOLEDragDropDelegate != null)
             {
-                this.m_ScriptOLEDragDropDelegate(ref a, ref b, ref c, ref d, ref e, ref f);
+                this.m_ScriptOLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y);
 
             }
         }
-        public void ScriptOLEDragOver(ref object a, ref object b, ref object c, ref object d, ref object e, ref object f, ref object g)
+        public void ScriptOLEDragOver(ref object Data, ref object Effect, ref object Button, ref object Shift, ref object x, ref object y, ref object State)
         {
             if (this.m_ScriptOLEDragOverDelegate != null)
             {
-                this.m_ScriptOLEDragOverDelegate(ref a, ref b, ref c, ref d, ref e, ref f, ref g);
+                this.m_ScriptOLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y, ref State);
 
             }
         }
-        public void ScriptOLEGiveFeedback(ref object a, ref object b)
+        public void ScriptOLEGiveFeedback(ref object Effect, ref object DefaultCursors)
         {
             if (this.m_ScriptOLEGiveFeedbackDelegate != null)
             {
-                this.m_ScriptOLEGiveFeedbackDelegate(ref a, ref b);
+                this.m_ScriptOLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
 
             }
         }
-        public void ScriptOLEStartDrag(ref object a, ref object b)
+        public void ScriptOLEStartDrag(ref object Data, ref object AllowedEffects)
         {
             if (this.m_ScriptOLEStartDragDelegate != null)
             {
-                this.m_ScriptOLEStartDragDelegate(ref a, ref b);
+                this.m_ScriptOLEStartDragDelegate(ref Data, ref AllowedEffects);
 
             }
         }
@@ -646,81 +646,81 @@ namespace NorneTec
         /// Compared with BeforeUserSort, the state arrives as a plain int and the reply as ref
         /// object instead of the enums.
         /// </summary>
-        public void ScriptBeforeUserSort(int a, int b, ref object c)
+        public void ScriptBeforeUserSort(int Col, int State, ref object DefaultAction)
         {
             if (this.m_ScriptBeforeUserSortDelegate != null)
             {
-                this.m_ScriptBeforeUserSortDelegate(a, b, ref c);
+                this.m_ScriptBeforeUserSortDelegate(Col, State, ref DefaultAction);
 
             }
         }
-        public void ScriptKeyDown(ref object a, short b)
+        public void ScriptKeyDown(ref object KeyCode, short Shift)
         {
             if (this.m_ScriptKeyDownDelegate != null)
             {
-                this.m_ScriptKeyDownDelegate(ref a, b);
+                this.m_ScriptKeyDownDelegate(ref KeyCode, Shift);
 
             }
         }
-        public void ScriptKeyPress(ref object a)
+        public void ScriptKeyPress(ref object KeyAscii)
         {
             if (this.m_ScriptKeyPressDelegate != null)
             {
-                this.m_ScriptKeyPressDelegate(ref a);
+                this.m_ScriptKeyPressDelegate(ref KeyAscii);
 
             }
         }
-        public void ScriptKeyUp(ref object a, short b)
+        public void ScriptKeyUp(ref object KeyCode, short Shift)
         {
             if (this.m_ScriptKeyUpDelegate != null)
             {
-                this.m_ScriptKeyUpDelegate(ref a, b);
+                this.m_ScriptKeyUpDelegate(ref KeyCode, Shift);
 
             }
         }
         /// <summary>
-        /// The ref object c is the only value returned to the control. The two shorts are inputs.
+        /// The ref object Cancel is the only value returned to the control; the shorts are inputs.
         /// </summary>
-        public void SheetChanging(short a, short b, ref object c)
+        public void SheetChanging(short OldSheet, short NewSheet, ref object Cancel)
         {
             if (this.m_SheetChangingDelegate != null)
             {
-                this.m_SheetChangingDelegate(a, b, ref c);
+                this.m_SheetChangingDelegate(OldSheet, NewSheet, ref Cancel);
 
             }
         }
-        public void SheetChanged(short a, short b)
+        public void SheetChanged(short OldSheet, short NewSheet)
         {
             if (this.m_SheetChangedDelegate != null)
             {
-                this.m_SheetChangedDelegate(a, b);
+                this.m_SheetChangedDelegate(OldSheet, NewSheet);
 
             }
         }
-        public void TabScrolling(short a, short b)
+        public void TabScrolling(short OldLeftSheet, short NewLeftSheet)
         {
             if (this.m_TabScrollingDelegate != null)
             {
-                this.m_TabScrollingDelegate(a, b);
+                this.m_TabScrollingDelegate(OldLeftSheet, NewLeftSheet);
 
             }
         }
-        public void TabScrolled(short a, short b)
+        public void TabScrolled(short OldLeftSheet, short NewLeftSheet)
         {
             if (this.m_TabScrolledDelegate != null)
             {
-                this.m_TabScrolledDelegate(a, b);
+                this.m_TabScrolledDelegate(OldLeftSheet, NewLeftSheet);
 
             }
         }
         /// <summary>
-        /// The enum c is input only. The ref objects d and e are the replies.
+        /// The enum UserAction is input only. The ref objects CursorPos and Cancel are the replies.
         /// </summary>
-        public void BeforeEditMode(int a, int b, BeforeEditModeActionConstants c, ref object d, ref object e)
+        public void BeforeEditMode(int Col, int Row, BeforeEditModeActionConstants UserAction, ref object CursorPos, ref object Cancel)
         {
             if (this.m_BeforeEditModeDelegate != null)
             {
-                this.m_BeforeEditModeDelegate(a, b, c, ref d, ref e);
+                this.m_BeforeEditModeDelegate(Col, Row, UserAction, ref CursorPos, ref Cancel);
 
             }
         }
@@ -737,58 +737,58 @@ namespace NorneTec
             }
         }
         /// <summary>
-        /// Both the string c and the object d are ref, so a handler may supply the tip text and a
+        /// Text and Width are both ref, so a handler may supply the tip text and a
         /// second value back to the control.
         /// </summary>
-        public void BeforeScrollTip(bool a, int b, ref string c, ref object d)
+        public void BeforeScrollTip(bool IsVertical, int Index, ref string Text, ref object Width)
         {
             if (this.m_BeforeScrollTipDelegate != null)
             {
-                this.m_BeforeScrollTipDelegate(a, b, ref c, ref d);
+                this.m_BeforeScrollTipDelegate(IsVertical, Index, ref Text, ref Width);
 
             }
         }
-        public void BeforeColMove(int a, int b, int c, ref object d)
+        public void BeforeColMove(int Col, int Col2, int ColDest, ref object Cancel)
         {
             if (this.m_BeforeColMoveDelegate != null)
             {
-                this.m_BeforeColMoveDelegate(a, b, c, ref d);
+                this.m_BeforeColMoveDelegate(Col, Col2, ColDest, ref Cancel);
 
             }
         }
-        public void BeforeRowMove(int a, int b, int c, ref object d)
+        public void BeforeRowMove(int Row, int Row2, int RowDest, ref object Cancel)
         {
             if (this.m_BeforeRowMoveDelegate != null)
             {
-                this.m_BeforeRowMoveDelegate(a, b, c, ref d);
+                this.m_BeforeRowMoveDelegate(Row, Row2, RowDest, ref Cancel);
 
             }
         }
-        public void CircularFormula(short a, int b, int c)
+        public void CircularFormula(short Sheet, int Col, int Row)
         {
             if (this.m_CircularFormulaDelegate != null)
             {
-                this.m_CircularFormulaDelegate(a, b, c);
+                this.m_CircularFormulaDelegate(Sheet, Col, Row);
 
             }
         }
-        public void CTCancelEditing(string a, object b, short c, int d, int e)
+        public void CTCancelEditing(string Name, object EditorControl, short Sheet, int Col, int Row)
         {
             if (this.m_CTCancelEditingDelegate != null)
             {
-                this.m_CTCancelEditingDelegate(a, b, c, d, e);
+                this.m_CTCancelEditingDelegate(Name, EditorControl, Sheet, Col, Row);
 
             }
         }
         /// <summary>
-        /// A handler returns the editor through ref d. If none is set, d returns as the control
+        /// A handler returns the editor through ref EditorControl; unset, it returns as the control
         /// passed it.
         /// </summary>
-        public void CTCreateEditorControl(string a, int b, int c, ref object d)
+        public void CTCreateEditorControl(string Name, int Style, int CtrlId, ref object EditorControl)
         {
             if (this.m_CTCreateEditorControlDelegate != null)
             {
-                this.m_CTCreateEditorControlDelegate(a, b, c, ref d);
+                this.m_CTCreateEditorControlDelegate(Name, Style, CtrlId, ref EditorControl);
 
             }
         }
@@ -796,75 +796,75 @@ namespace NorneTec
         /// Same shape as CTCreateEditorControl, with a separate handler field, so the two can be
         /// handled differently.
         /// </summary>
-        public void CTCreateRendererControl(string a, int b, int c, ref object d)
+        public void CTCreateRendererControl(string Name, int Style, int CtrlId, ref object RendererControl)
         {
             if (this.m_CTCreateRendererControlDelegate != null)
             {
-                this.m_CTCreateRendererControlDelegate(a, b, c, ref d);
+                this.m_CTCreateRendererControlDelegate(Name, Style, CtrlId, ref RendererControl);
 
             }
         }
-        public void CTGetEditorValue(string a, object b, short c, int d, int e, ref object f)
+        public void CTGetEditorValue(string Name, object EditorControl, short Sheet, int Col, int Row, ref object Value)
         {
             if (this.m_CTGetEditorValueDelegate != null)
             {
-                this.m_CTGetEditorValueDelegate(a, b, c, d, e, ref f);
+                this.m_CTGetEditorValueDelegate(Name, EditorControl, Sheet, Col, Row, ref Value);
 
             }
         }
-        public void CTInitializeControl(string a, object b, short c, int d, int e, CTAppearance f)
+        public void CTInitializeControl(string Name, object Ctrl, short Sheet, int Col, int Row, CTAppearance Appearance)
         {
             if (this.m_CTInitializeControlDelegate != null)
             {
-                this.m_CTInitializeControlDelegate(a, b, c, d, e, f);
+                this.m_CTInitializeControlDelegate(Name, Ctrl, Sheet, Col, Row, Appearance);
 
             }
         }
-        public void CTIsReservedKey(string a, object b, short c, int d, int e, short f, short g, ref bool h)
+        public void CTIsReservedKey(string Name, object RendererControl, short Sheet, int Col, int Row, short KeyCode, short Shift, ref bool IsReserved)
         {
             if (this.m_CTIsReservedKeyDelegate != null)
             {
-                this.m_CTIsReservedKeyDelegate(a, b, c, d, e, f, g, ref h);
+                this.m_CTIsReservedKeyDelegate(Name, RendererControl, Sheet, Col, Row, KeyCode, Shift, ref IsReserved);
 
             }
         }
         /// <summary>
-        /// Fourteen arguments, of which only the int n is ref. It is the single answer a handler
+        /// Fourteen arguments; only ReservedCursorId is ref. It is the single answer a handler
         /// gives back.
         /// </summary>
-        public void CTIsReservedLocation(string a, object b, short c, int d, int e, int f, int g, int h, int i, int j, int k, CTAppearance l, object m, ref int n)
+        public void CTIsReservedLocation(string Name, object RendererControl, short Sheet, int Col, int Row, int x, int y, int CellLeft, int CellTop, int CellRight, int CellBottom, CTAppearance Appearance, object Value, ref int ReservedCursorId)
         {
             if (this.m_CTIsReservedLocationDelegate != null)
             {
-                this.m_CTIsReservedLocationDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, ref n);
+                this.m_CTIsReservedLocationDelegate(Name, RendererControl, Sheet, Col, Row, x, y, CellLeft, CellTop, CellRight, CellBottom, Appearance, Value, ref ReservedCursorId);
 
             }
         }
-        public void CTIsValid(string a, object b, object c, ref bool d)
+        public void CTIsValid(string Name, object EditorControl, object Value, ref bool IsValid)
         {
             if (this.m_CTIsValidDelegate != null)
             {
-                this.m_CTIsValidDelegate(a, b, c, ref d);
+                this.m_CTIsValidDelegate(Name, EditorControl, Value, ref IsValid);
 
             }
         }
         /// <summary>
-        /// Two ref ints, m and n, carry the answer back. Both return unchanged when no handler is
+        /// PreferredWidth and PreferredHeight, both ref, are the answer; kept when no handler is
         /// set.
         /// </summary>
-        public void CTGetPreferredSize(string a, object b, short c, int d, int e, int f, int g, int h, int i, int j, CTAppearance k, object l, ref int m, ref int n)
+        public void CTGetPreferredSize(string Name, object RendererControl, short Sheet, int Col, int Row, int hDC, int CellLeft, int CellTop, int CellRight, int CellBottom, CTAppearance Appearance, object Value, ref int PreferredWidth, ref int PreferredHeight)
         {
             if (this.m_CTGetPreferredSizeDelegate != null)
             {
-                this.m_CTGetPreferredSizeDelegate(a, b, c, d, e, f, g, h, i, j, k, l, ref m, ref n);
+                this.m_CTGetPreferredSizeDelegate(Name, RendererControl, Sheet, Col, Row, hDC, CellLeft, CellTop, CellRight, CellBottom, Appearance, Value, ref PreferredWidth, ref PreferredHeight);
 
             }
         }
-        public void CTGetReservedCursor(string a, object b, int c, ref object d)
+        public void CTGetReservedCursor(string Name, object RendererControl, int ReservedCursorId, ref object ReservedCursor)
         {
             if (this.m_CTGetReservedCursorDelegate != null)
             {
-                this.m_CTGetReservedCursorDelegate(a, b, c, ref d);
+                this.m_CTGetReservedCursorDelegate(Name, RendererControl, ReservedCursorId, ref ReservedCursor);
 
             }
         }

@@ -15,11 +15,11 @@ namespace NorneTec
         /// Every method follows one pattern. If no handler is stored, the event is dropped, and
         /// each ref argument goes back to the control exactly as it came.
         /// </summary>
-        public void PageChange(int a)
+        public void PageChange(int Page)
         {
             if (this.m_PageChangeDelegate != null)
             {
-                this.m_PageChangeDelegate(a);
+                this.m_PageChangeDelegate(Page);
 
             }
         }
@@ -31,91 +31,91 @@ namespace NorneTec
 
             }
         }
-        public void OLECompleteDrag(ref int a)
+        public void OLECompleteDrag(ref int Effect)
         {
             if (this.m_OLECompleteDragDelegate != null)
             {
-                this.m_OLECompleteDragDelegate(ref a);
+                this.m_OLECompleteDragDelegate(ref Effect);
 
             }
         }
-        public void OLEDragDrop(ref fpDataObject a, ref int b, ref short c, ref short d, ref float e, ref float f)
+        public void OLEDragDrop(ref fpDataObject Data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y)
         {
             if (this.m_OLEDragDropDelegate != null)
             {
-                this.m_OLEDragDropDelegate(ref a, ref b, ref c, ref d, ref e, ref f);
+                this.m_OLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y);
 
             }
         }
-        public void OLEDragOver(ref fpDataObject a, ref int b, ref short c, ref short d, ref float e, ref float f, ref short g)
+        public void OLEDragOver(ref fpDataObject Data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, ref short State)
         {
             if (this.m_OLEDragOverDelegate != null)
             {
-                this.m_OLEDragOverDelegate(ref a, ref b, ref c, ref d, ref e, ref f, ref g);
+                this.m_OLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y, ref State);
 
             }
         }
-        public void OLEGiveFeedback(ref int a, ref bool b)
+        public void OLEGiveFeedback(ref int Effect, ref bool DefaultCursors)
         {
             if (this.m_OLEGiveFeedbackDelegate != null)
             {
-                this.m_OLEGiveFeedbackDelegate(ref a, ref b);
+                this.m_OLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
 
             }
         }
-        public void OLESetData(ref fpDataObject a, ref short b)
+        public void OLESetData(ref fpDataObject Data, ref short DataFormat)
         {
             if (this.m_OLESetDataDelegate != null)
             {
-                this.m_OLESetDataDelegate(ref a, ref b);
+                this.m_OLESetDataDelegate(ref Data, ref DataFormat);
 
             }
         }
-        public void OLEStartDrag(ref fpDataObject a, ref int b)
+        public void OLEStartDrag(ref fpDataObject Data, ref int AllowedEffects)
         {
             if (this.m_OLEStartDragDelegate != null)
             {
-                this.m_OLEStartDragDelegate(ref a, ref b);
+                this.m_OLEStartDragDelegate(ref Data, ref AllowedEffects);
 
             }
         }
-        public void ScriptOLECompleteDrag(ref object a)
+        public void ScriptOLECompleteDrag(ref object Effect)
         {
             if (this.m_ScriptOLECompleteDragDelegate != null)
             {
-                this.m_ScriptOLECompleteDragDelegate(ref a);
+                this.m_ScriptOLECompleteDragDelegate(ref Effect);
 
             }
         }
-        public void ScriptOLEDragDrop(ref object a, ref object b, ref object c, ref object d, ref object e, ref object f)
+        public void ScriptOLEDragDrop(ref object Data, ref object Effect, ref object Button, ref object Shift, ref object x, ref object y)
         {
             if (this.m_ScriptOLEDragDropDelegate != null)
             {
-                this.m_ScriptOLEDragDropDelegate(ref a, ref b, ref c, ref d, ref e, ref f);
+                this.m_ScriptOLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y);
 
             }
         }
-        public void ScriptOLEDragOver(ref object a, ref object b, ref object c, ref object d, ref object e, ref object f, ref object g)
+        public void ScriptOLEDragOver(ref object Data, ref object Effect, ref object Button, ref object Shift, ref object x, ref object y, ref object State)
         {
             if (this.m_ScriptOLEDragOverDelegate != null)
             {
-                this.m_ScriptOLEDragOverDelegate(ref a, ref b, ref c, ref d, ref e, ref f, ref g);
+                this.m_ScriptOLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y, ref State);
 
             }
         }
-        public void ScriptOLEGiveFeedback(ref object a, ref object b)
+        public void ScriptOLEGiveFeedback(ref object Effect, ref object DefaultCursors)
         {
             if (this.m_ScriptOLEGiveFeedbackDelegate != null)
             {
-                this.m_ScriptOLEGiveFeedbackDelegate(ref a, ref b);
+                this.m_ScriptOLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
 
             }
         }
-        public void ScriptOLEStartDrag(ref object a, ref object b)
+        public void ScriptOLEStartDrag(ref object Data, ref object AllowedEffects)
         {
             if (this.m_ScriptOLEStartDragDelegate != null)
             {
-                this.m_ScriptOLEStartDragDelegate(ref a, ref b);
+                this.m_ScriptOLEStartDragDelegate(ref Data, ref AllowedEffects);
 
             }
         }
@@ -135,51 +135,51 @@ namespace NorneTec
 
             }
         }
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if (this.m_KeyDownDelegate != null)
             {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, Shift);
 
             }
         }
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
             if (this.m_KeyPressDelegate != null)
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref KeyAscii);
 
             }
         }
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (this.m_KeyUpDelegate != null)
             {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, Shift);
 
             }
         }
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Shift, int x, int y)
         {
             if (this.m_MouseDownDelegate != null)
             {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
 
             }
         }
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Shift, int x, int y)
         {
             if (this.m_MouseMoveDelegate != null)
             {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
 
             }
         }
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Shift, int x, int y)
         {
             if (this.m_MouseUpDelegate != null)
             {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
 
             }
         }
