@@ -11,7 +11,7 @@ namespace NorneTec;
 [ComImport]
 [Guid("EB915D5D-BD94-4648-90FB-37E9B68D63A7")]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-[TypeLibType((short)4096)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 public interface _DSpreadEvents
 {
 	[DispId(1)]

@@ -10,7 +10,7 @@ namespace NorneTec;
 [ComImport]
 [Guid("F2FFBF52-A648-442F-83FB-7BA6D27FFF6F")]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-[TypeLibType((short)4096)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 public interface _DSpreadPreviewEvents
 {
 	/// <summary>
