@@ -73,17 +73,17 @@ namespace NorneTec
                     // The null check skips sinks made for other events, whose page-change field
                     // was never set. Delegate.Equals compares target and method, so a new delegate
                     // over the same method and object still matches.
-                    if (null != sinkHelper.m_PageChangeDelegate && true == sinkHelper.m_PageChangeDelegate.Equals(handler))
+                    if (sinkHelper.m_PageChangeDelegate != null && sinkHelper.m_PageChangeDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         // Unadvise stops the control from calling this sink, using the cookie
                         // stored by the matching add.
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        // count is the size before RemoveAt, so 1 > count - 1 is true only when
-                        // count was 1. Example: count 1 gives 1 > 0, so the last sink is gone and
-                        // the connection is torn down. Count 3 gives 1 > 2, which is false, so the
+                        // count is the size before RemoveAt, so count <= 1 is true only when
+                        // count was 1. Example: count 1 gives 1 <= 1, so the last sink is gone and
+                        // the connection is torn down. Count 3 gives 3 <= 1, which is false, so the
                         // other two sinks stay connected.
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             // Releasing the runtime callable wrapper drops this provider's
                             // reference to the COM connection point at once instead of waiting for
@@ -127,7 +127,7 @@ namespace NorneTec
         /// <summary>
         /// Removes the first sink holding an equal zoom delegate. The last-sink test uses the size
         /// of the whole shared list, so the connection stays open while any other event still has a
-        /// handler. Example: with one zoom sink and one click sink, count is 2 and 1 &gt; 1 is
+        /// handler. Example: with one zoom sink and one click sink, count is 2 and count &lt;= 1 is
         /// false, so the connection point stays.
         /// </summary>
         public void remove_Zoom(_DSpreadPreviewEvents_ZoomEventHandler handler)
@@ -142,11 +142,11 @@ namespace NorneTec
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
                     // Sinks of other event types leave the zoom field null, so this test passes
                     // over them.
-                    if (null != sinkHelper.m_ZoomDelegate && true == sinkHelper.m_ZoomDelegate.Equals(handler))
+                    if (sinkHelper.m_ZoomDelegate != null && sinkHelper.m_ZoomDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -195,11 +195,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_OLECompleteDragDelegate && true == sinkHelper.m_OLECompleteDragDelegate.Equals(handler))
+                    if (sinkHelper.m_OLECompleteDragDelegate != null && sinkHelper.m_OLECompleteDragDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -248,11 +248,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_OLEDragDropDelegate && true == sinkHelper.m_OLEDragDropDelegate.Equals(handler))
+                    if (sinkHelper.m_OLEDragDropDelegate != null && sinkHelper.m_OLEDragDropDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -301,11 +301,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_OLEDragOverDelegate && true == sinkHelper.m_OLEDragOverDelegate.Equals(handler))
+                    if (sinkHelper.m_OLEDragOverDelegate != null && sinkHelper.m_OLEDragOverDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -354,11 +354,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_OLEGiveFeedbackDelegate && true == sinkHelper.m_OLEGiveFeedbackDelegate.Equals(handler))
+                    if (sinkHelper.m_OLEGiveFeedbackDelegate != null && sinkHelper.m_OLEGiveFeedbackDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -407,11 +407,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_OLESetDataDelegate && true == sinkHelper.m_OLESetDataDelegate.Equals(handler))
+                    if (sinkHelper.m_OLESetDataDelegate != null && sinkHelper.m_OLESetDataDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -460,11 +460,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_OLEStartDragDelegate && true == sinkHelper.m_OLEStartDragDelegate.Equals(handler))
+                    if (sinkHelper.m_OLEStartDragDelegate != null && sinkHelper.m_OLEStartDragDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -513,11 +513,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_ScriptOLECompleteDragDelegate && true == sinkHelper.m_ScriptOLECompleteDragDelegate.Equals(handler))
+                    if (sinkHelper.m_ScriptOLECompleteDragDelegate != null && sinkHelper.m_ScriptOLECompleteDragDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -566,11 +566,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_ScriptOLEDragDropDelegate && true == sinkHelper.m_ScriptOLEDragDropDelegate.Equals(handler))
+                    if (sinkHelper.m_ScriptOLEDragDropDelegate != null && sinkHelper.m_ScriptOLEDragDropDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -606,7 +606,7 @@ namespace NorneTec
         }
 
         /// <summary>
-        /// Example: with two script drag-over sinks, count is 2 and 1 &gt; 1 is false, so one sink
+        /// With two script drag-over sinks, count is 2 and count &lt;= 1 is false: one sink
         /// is unadvised and the connection point stays. The next call sees count 1 and tears the
         /// connection down.
         /// </summary>
@@ -620,11 +620,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_ScriptOLEDragOverDelegate && true == sinkHelper.m_ScriptOLEDragOverDelegate.Equals(handler))
+                    if (sinkHelper.m_ScriptOLEDragOverDelegate != null && sinkHelper.m_ScriptOLEDragOverDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -673,11 +673,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_ScriptOLEGiveFeedbackDelegate && true == sinkHelper.m_ScriptOLEGiveFeedbackDelegate.Equals(handler))
+                    if (sinkHelper.m_ScriptOLEGiveFeedbackDelegate != null && sinkHelper.m_ScriptOLEGiveFeedbackDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -726,11 +726,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_ScriptOLEStartDragDelegate && true == sinkHelper.m_ScriptOLEStartDragDelegate.Equals(handler))
+                    if (sinkHelper.m_ScriptOLEStartDragDelegate != null && sinkHelper.m_ScriptOLEStartDragDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -779,11 +779,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_ClickDelegate && true == sinkHelper.m_ClickDelegate.Equals(handler))
+                    if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -832,11 +832,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_DblClickDelegate && true == sinkHelper.m_DblClickDelegate.Equals(handler))
+                    if (sinkHelper.m_DblClickDelegate != null && sinkHelper.m_DblClickDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -885,11 +885,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_KeyDownDelegate && true == sinkHelper.m_KeyDownDelegate.Equals(handler))
+                    if (sinkHelper.m_KeyDownDelegate != null && sinkHelper.m_KeyDownDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -925,7 +925,7 @@ namespace NorneTec
         }
 
         /// <summary>
-        /// Example with count 1: RemoveAt empties the list and Unadvise runs. Then 1 &gt; 0 holds,
+        /// Example with count 1: RemoveAt empties the list and Unadvise runs. Then count &lt;= 1,
         /// so the connection point is released.
         /// </summary>
         public void remove_KeyPress(_DSpreadPreviewEvents_KeyPressEventHandler handler)
@@ -938,11 +938,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_KeyPressDelegate && true == sinkHelper.m_KeyPressDelegate.Equals(handler))
+                    if (sinkHelper.m_KeyPressDelegate != null && sinkHelper.m_KeyPressDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -990,11 +990,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_KeyUpDelegate && true == sinkHelper.m_KeyUpDelegate.Equals(handler))
+                    if (sinkHelper.m_KeyUpDelegate != null && sinkHelper.m_KeyUpDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -1043,11 +1043,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_MouseDownDelegate && true == sinkHelper.m_MouseDownDelegate.Equals(handler))
+                    if (sinkHelper.m_MouseDownDelegate != null && sinkHelper.m_MouseDownDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -1096,11 +1096,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_MouseMoveDelegate && true == sinkHelper.m_MouseMoveDelegate.Equals(handler))
+                    if (sinkHelper.m_MouseMoveDelegate != null && sinkHelper.m_MouseMoveDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -1148,11 +1148,11 @@ namespace NorneTec
                 for (int i = 0; i < count; i++)
                 {
                     _DSpreadPreviewEvents_SinkHelper sinkHelper = (_DSpreadPreviewEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if (null != sinkHelper.m_MouseUpDelegate && true == sinkHelper.m_MouseUpDelegate.Equals(handler))
+                    if (sinkHelper.m_MouseUpDelegate != null && sinkHelper.m_MouseUpDelegate.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                        if (1 > count - 1)
+                        if (count <= 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
